@@ -1146,5 +1146,486 @@ namespace Sklad_h
                 base[tableРеализация_TID._ДДС__Column] = Convert.DBNull;
             }
         }
+
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class Фактура_TIDRow : DataRow
+        {
+            private Фактура_TIDDataTable tableФактура_TID;
+
+            [DebuggerNonUserCode]
+            internal Фактура_TIDRow(DataRowBuilder rb) : base(rb)
+            {
+                tableФактура_TID = (Фактура_TIDDataTable)Table;
+            }
+
+            [DebuggerNonUserCode]
+            public long _Пор__
+            {
+                get
+                {
+                    try
+                    {
+                        return (long)base[tableФактура_TID._Пор__Column];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Пор №' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID._Пор__Column] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public long Баркод
+            {
+                get
+                {
+                    try
+                    {
+                        return (long)base[tableФактура_TID.БаркодColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Баркод' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID.БаркодColumn] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public long _Номенкл__
+            {
+                get
+                {
+                    try
+                    {
+                        return (long)base[tableФактура_TID._Номенкл__Column];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Номенкл №' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID._Номенкл__Column] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public string Название
+            {
+                get
+                {
+                    try
+                    {
+                        return (string)base[tableФактура_TID.НазваниеColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Название' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID.НазваниеColumn] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public float Прод_кол
+            {
+                get
+                {
+                    try
+                    {
+                        return (float)base[tableФактура_TID.Прод_колColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Прод кол' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID.Прод_колColumn] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public string Кол_в_опак
+            {
+                get
+                {
+                    try
+                    {
+                        return (string)base[tableФактура_TID.Кол_в_опакColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Кол в опак' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID.Кол_в_опакColumn] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public float Ед_цена
+            {
+                get
+                {
+                    try
+                    {
+                        return (float)base[tableФактура_TID.Ед_ценаColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Ед цена' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID.Ед_ценаColumn] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public float Отстъпка
+            {
+                get
+                {
+                    try
+                    {
+                        return (float)base[tableФактура_TID.ОтстъпкаColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Отстъпка' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID.ОтстъпкаColumn] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public float Доп_отстъпка
+            {
+                get
+                {
+                    try
+                    {
+                        return (float)base[tableФактура_TID.Доп_отстъпкаColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Доп отстъпка' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID.Доп_отстъпкаColumn] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public float _Отстъпка_ред
+            {
+                get
+                {
+                    try
+                    {
+                        return (float)base[tableФактура_TID._Отстъпка_редColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Отстъпка-ред' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID._Отстъпка_редColumn] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public float _Доп_отстъпка_ред
+            {
+                get
+                {
+                    try
+                    {
+                        return (float)base[tableФактура_TID._Доп_отстъпка_редColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Доп отстъпка-ред' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID._Доп_отстъпка_редColumn] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public float Обща_отстъпка
+            {
+                get
+                {
+                    try
+                    {
+                        return (float)base[tableФактура_TID.Обща_отстъпкаColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Обща отстъпка' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID.Обща_отстъпкаColumn] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public float _ДДС__
+            {
+                get
+                {
+                    try
+                    {
+                        return (float)base[tableФактура_TID._ДДС__Column];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'ДДС %' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID._ДДС__Column] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public float Прод_цена
+            {
+                get
+                {
+                    try
+                    {
+                        return (float)base[tableФактура_TID.Прод_ценаColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Прод цена' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID.Прод_ценаColumn] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public float Сума_TID
+            {
+                get
+                {
+                    try
+                    {
+                        return (float)base[tableФактура_TID.Сума_TIDColumn];
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new StrongTypingException("The value for column 'Сума TID' in table 'Фактура TID' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    base[tableФактура_TID.Сума_TIDColumn] = value;
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public СтокиRow СтокиRow
+            {
+                get
+                {
+                    return (СтокиRow)GetParentRow(Table.ParentRelations["Фактури TID"]);
+                }
+                set
+                {
+                    SetParentRow(value, Table.ParentRelations["Фактури TID"]);
+                }
+            }
+
+            [DebuggerNonUserCode]
+            public bool Is_Пор__Null()
+            {
+                return IsNull(tableФактура_TID._Пор__Column);
+            }
+
+            [DebuggerNonUserCode]
+            public void Set_Пор__Null()
+            {
+                base[tableФактура_TID._Пор__Column] = Convert.DBNull;
+            }
+
+            [DebuggerNonUserCode]
+            public bool IsБаркодNull()
+            {
+                return IsNull(tableФактура_TID.БаркодColumn);
+            }
+
+            [DebuggerNonUserCode]
+            public void SetБаркодNull()
+            {
+                base[tableФактура_TID.БаркодColumn] = Convert.DBNull;
+            }
+
+            [DebuggerNonUserCode]
+            public bool Is_Номенкл__Null()
+            {
+                return IsNull(tableФактура_TID._Номенкл__Column);
+            }
+
+            [DebuggerNonUserCode]
+            public void Set_Номенкл__Null()
+            {
+                base[tableФактура_TID._Номенкл__Column] = Convert.DBNull;
+            }
+
+            [DebuggerNonUserCode]
+            public bool IsНазваниеNull()
+            {
+                return IsNull(tableФактура_TID.НазваниеColumn);
+            }
+
+            [DebuggerNonUserCode]
+            public void SetНазваниеNull()
+            {
+                base[tableФактура_TID.НазваниеColumn] = Convert.DBNull;
+            }
+
+            [DebuggerNonUserCode]
+            public bool IsПрод_колNull()
+            {
+                return IsNull(tableФактура_TID.Прод_колColumn);
+            }
+
+            [DebuggerNonUserCode]
+            public void SetПрод_колNull()
+            {
+                base[tableФактура_TID.Прод_колColumn] = Convert.DBNull;
+            }
+
+            [DebuggerNonUserCode]
+            public bool IsКол_в_опакNull()
+            {
+                return IsNull(tableФактура_TID.Кол_в_опакColumn);
+            }
+
+            [DebuggerNonUserCode]
+            public void SetКол_в_опакNull()
+            {
+                base[tableФактура_TID.Кол_в_опакColumn] = Convert.DBNull;
+            }
+
+            [DebuggerNonUserCode]
+            public bool IsЕд_ценаNull()
+            {
+                return IsNull(tableФактура_TID.Ед_ценаColumn);
+            }
+
+            [DebuggerNonUserCode]
+            public void SetЕд_ценаNull()
+            {
+                base[tableФактура_TID.Ед_ценаColumn] = Convert.DBNull;
+            }
+
+            [DebuggerNonUserCode]
+            public bool IsОтстъпкаNull()
+            {
+                return IsNull(tableФактура_TID.ОтстъпкаColumn);
+            }
+
+            [DebuggerNonUserCode]
+            public void SetОтстъпкаNull()
+            {
+                base[tableФактура_TID.ОтстъпкаColumn] = Convert.DBNull;
+            }
+
+            [DebuggerNonUserCode]
+            public bool IsДоп_отстъпкаNull()
+            {
+                return IsNull(tableФактура_TID.Доп_отстъпкаColumn);
+            }
+
+            [DebuggerNonUserCode]
+            public void SetДоп_отстъпкаNull()
+            {
+                base[tableФактура_TID.Доп_отстъпкаColumn] = Convert.DBNull;
+            }
+
+            [DebuggerNonUserCode]
+            public bool Is_Отстъпка_редNull()
+            {
+                return IsNull(tableФактура_TID._Отстъпка_редColumn);
+            }
+
+            [DebuggerNonUserCode]
+            public void Set_Отстъпка_редNull()
+            {
+                base[tableФактура_TID._Отстъпка_редColumn] = Convert.DBNull;
+            }
+
+            [DebuggerNonUserCode]
+            public bool Is_Доп_отстъпка_редNull()
+            {
+                return IsNull(tableФактура_TID._Доп_отстъпка_редColumn);
+            }
+
+            [DebuggerNonUserCode]
+            public void Set_Доп_отстъпка_редNull()
+            {
+                base[tableФактура_TID._Доп_отстъпка_редColumn] = Convert.DBNull;
+            }
+
+            [DebuggerNonUserCode]
+            public bool IsОбща_отстъпкаNull()
+            {
+                return IsNull(tableФактура_TID.Обща_отстъпкаColumn);
+            }
+
+            [DebuggerNonUserCode]
+            public void SetОбща_отстъпкаNull()
+            {
+                base[tableФактура_TID.Обща_отстъпкаColumn] = Convert.DBNull;
+            }
+
+            [DebuggerNonUserCode]
+            public bool Is_ДДС__Null()
+            {
+                return IsNull(tableФактура_TID._ДДС__Column);
+            }
+
+            [DebuggerNonUserCode]
+            public void Set_ДДС__Null()
+            {
+                base[tableФактура_TID._ДДС__Column] = Convert.DBNull;
+            }
+        }
     }
 }

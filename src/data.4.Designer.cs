@@ -15,8 +15,453 @@ namespace Sklad_h
 	///</summary>
 	public partial class data : DataSet
 	{
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+		[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+		[global::System.Serializable()]
 		public partial class Доставка_TIDDataTable : DataTable, global::System.Collections.IEnumerable
 		{
+			
+			private global::System.Data.DataColumn _columnПор__;
+			
+			private global::System.Data.DataColumn columnБаркод;
+			
+			private global::System.Data.DataColumn _columnНоменкл__;
+			
+			private global::System.Data.DataColumn columnНазвание;
+
+			private global::System.Data.DataColumn columnДост_кол;
+
+			private global::System.Data.DataColumn columnКол_в_опак;
+
+			private global::System.Data.DataColumn columnЕд_цена;
+
+			private global::System.Data.DataColumn columnОтстъпка;
+
+			private global::System.Data.DataColumn columnДоп_отстъпка;
+
+			private global::System.Data.DataColumn _columnОтстъпка_ред;
+
+			private global::System.Data.DataColumn _columnДоп_отстъпка_ред;
+
+			private global::System.Data.DataColumn columnОбща_отстъпка;
+
+			private global::System.Data.DataColumn _columnДДС__;
+
+			private global::System.Data.DataColumn columnДост_цена;
+
+			private global::System.Data.DataColumn columnСума_TID;
+
+			private global::System.Data.DataColumn _columnНадценка__;
+
+			private global::System.Data.DataColumn columnПреп_цена;
+
+			private global::System.Data.DataColumn columnКрайна_цена;
+
+			private global::System.Data.DataColumn columnОбща_сума;
+			
+			private global::System.Data.DataColumn _columnЦена_база;
+
+			private global::Sklad_h.data.Доставка_TIDRowChangeEventHandler Доставка_TIDRowChangingEvent;
+
+			private global::Sklad_h.data.Доставка_TIDRowChangeEventHandler Доставка_TIDRowChangedEvent;
+
+			private global::Sklad_h.data.Доставка_TIDRowChangeEventHandler Доставка_TIDRowDeletingEvent;
+
+			private global::Sklad_h.data.Доставка_TIDRowChangeEventHandler Доставка_TIDRowDeletedEvent;
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public Доставка_TIDDataTable()
+			{
+				this.TableName = "Доставка TID";
+				this.BeginInit();
+				this.InitClass();
+				this.EndInit();
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			internal Доставка_TIDDataTable(bool initExpressions)
+			{
+				this.TableName = "Доставка TID";
+				this.BeginInit();
+				this.InitClass();
+				if ((initExpressions == true))
+				{
+					this.InitExpressions();
+				}
+				this.EndInit();
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			internal Доставка_TIDDataTable(global::System.Data.DataTable table)
+			{
+				this.TableName = table.TableName;
+				if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+				{
+					this.CaseSensitive = table.CaseSensitive;
+				}
+				if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+				{
+					this.Locale = table.Locale;
+				}
+				if ((table.Namespace != table.DataSet.Namespace))
+				{
+					this.Namespace = table.Namespace;
+				}
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			protected Доставка_TIDDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+					base(info, context)
+			{
+				this.InitVars();
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn _Пор__Column
+			{
+				get
+				{
+					return this._columnПор__;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn БаркодColumn
+			{
+				get
+				{
+					return this.columnБаркод;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn _Номенкл__Column
+			{
+				get
+				{
+					return this._columnНоменкл__;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn НазваниеColumn
+			{
+				get
+				{
+					return this.columnНазвание;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn Дост_колColumn
+			{
+				get
+				{
+					return this.columnДост_кол;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn Кол_в_опакColumn
+			{
+				get
+				{
+					return this.columnКол_в_опак;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn Ед_ценаColumn
+			{
+				get
+				{
+					return this.columnЕд_цена;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn ОтстъпкаColumn
+			{
+				get
+				{
+					return this.columnОтстъпка;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn Доп_отстъпкаColumn
+			{
+				get
+				{
+					return this.columnДоп_отстъпка;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn _Отстъпка_редColumn
+			{
+				get
+				{
+					return this._columnОтстъпка_ред;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn _Доп_отстъпка_редColumn
+			{
+				get
+				{
+					return this._columnДоп_отстъпка_ред;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn Обща_отстъпкаColumn
+			{
+				get
+				{
+					return this.columnОбща_отстъпка;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn _ДДС__Column
+			{
+				get
+				{
+					return this._columnДДС__;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn Дост_ценаColumn
+			{
+				get
+				{
+					return this.columnДост_цена;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn Сума_TIDColumn
+			{
+				get
+				{
+					return this.columnСума_TID;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn _Надценка__Column
+			{
+				get
+				{
+					return this._columnНадценка__;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn Преп_ценаColumn
+			{
+				get
+				{
+					return this.columnПреп_цена;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn Крайна_ценаColumn
+			{
+				get
+				{
+					return this.columnКрайна_цена;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn Обща_сумаColumn
+			{
+				get
+				{
+					return this.columnОбща_сума;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public global::System.Data.DataColumn _Цена_базаColumn
+			{
+				get
+				{
+					return this._columnЦена_база;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			[global::System.ComponentModel.Browsable(false)]
+			public int Count
+			{
+				get
+				{
+					return this.Rows.Count;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public Доставка_TIDRow this[int index]
+			{
+				get
+				{
+					return ((Доставка_TIDRow)(this.Rows[index]));
+				}
+			}
+
+			public event Доставка_TIDRowChangeEventHandler Доставка_TIDRowChanging
+			{
+				[global::System.Diagnostics.DebuggerNonUserCode()]
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				add
+				{
+					this.Доставка_TIDRowChangingEvent = ((Доставка_TIDRowChangeEventHandler)(global::System.Delegate.Combine(this.Доставка_TIDRowChangingEvent, value)));
+				}
+				[global::System.Diagnostics.DebuggerNonUserCode()]
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				remove
+				{
+					this.Доставка_TIDRowChangingEvent = ((Доставка_TIDRowChangeEventHandler)(global::System.Delegate.Remove(this.Доставка_TIDRowChangingEvent, value)));
+				}
+			}
+
+			public event Доставка_TIDRowChangeEventHandler Доставка_TIDRowChanged
+			{
+				[global::System.Diagnostics.DebuggerNonUserCode()]
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				add
+				{
+					this.Доставка_TIDRowChangedEvent = ((Доставка_TIDRowChangeEventHandler)(global::System.Delegate.Combine(this.Доставка_TIDRowChangedEvent, value)));
+				}
+				[global::System.Diagnostics.DebuggerNonUserCode()]
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				remove
+				{
+					this.Доставка_TIDRowChangedEvent = ((Доставка_TIDRowChangeEventHandler)(global::System.Delegate.Remove(this.Доставка_TIDRowChangedEvent, value)));
+				}
+			}
+
+			public event Доставка_TIDRowChangeEventHandler Доставка_TIDRowDeleting
+			{
+				[global::System.Diagnostics.DebuggerNonUserCode()]
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				add
+				{
+					this.Доставка_TIDRowDeletingEvent = ((Доставка_TIDRowChangeEventHandler)(global::System.Delegate.Combine(this.Доставка_TIDRowDeletingEvent, value)));
+				}
+				[global::System.Diagnostics.DebuggerNonUserCode()]
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				remove
+				{
+					this.Доставка_TIDRowDeletingEvent = ((Доставка_TIDRowChangeEventHandler)(global::System.Delegate.Remove(this.Доставка_TIDRowDeletingEvent, value)));
+				}
+			}
+
+			public event Доставка_TIDRowChangeEventHandler Доставка_TIDRowDeleted
+			{
+				[global::System.Diagnostics.DebuggerNonUserCode()]
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				add
+				{
+					this.Доставка_TIDRowDeletedEvent = ((Доставка_TIDRowChangeEventHandler)(global::System.Delegate.Combine(this.Доставка_TIDRowDeletedEvent, value)));
+				}
+				[global::System.Diagnostics.DebuggerNonUserCode()]
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+				remove
+				{
+					this.Доставка_TIDRowDeletedEvent = ((Доставка_TIDRowChangeEventHandler)(global::System.Delegate.Remove(this.Доставка_TIDRowDeletedEvent, value)));
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public void AddДоставка_TIDRow(Доставка_TIDRow row)
+			{
+				this.Rows.Add(row);
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public Доставка_TIDRow AddДоставка_TIDRow(long _Пор__, СтокиRow parentСтокиRowByДоставки_TID, long _Номенкл__, string Название, float Дост_кол, string Кол_в_опак, float Ед_цена, float Отстъпка, float Доп_отстъпка, float _Отстъпка_ред, float _Доп_отстъпка_ред, float Обща_отстъпка, float _ДДС__, float Дост_цена, float Сума_TID, float _Надценка__, float Преп_цена, float Крайна_цена, float Обща_сума, float _Цена_база)
+			{
+				Доставка_TIDRow rowДоставка_TIDRow = ((Доставка_TIDRow)(this.NewRow()));
+				object[] columnValuesArray = new object[] {
+						_Пор__,
+						parentСтокиRowByДоставки_TID[1],
+						_Номенкл__,
+						Название,
+						Дост_кол,
+						Кол_в_опак,
+						Ед_цена,
+						Отстъпка,
+						Доп_отстъпка,
+						_Отстъпка_ред,
+						_Доп_отстъпка_ред,
+						Обща_отстъпка,
+						_ДДС__,
+						Дост_цена,
+						Сума_TID,
+						_Надценка__,
+						Преп_цена,
+						Крайна_цена,
+						Обща_сума,
+						_Цена_база};
+				rowДоставка_TIDRow.ItemArray = columnValuesArray;
+				this.Rows.Add(rowДоставка_TIDRow);
+				return rowДоставка_TIDRow;
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public virtual global::System.Collections.IEnumerator GetEnumerator()
+			{
+				return this.Rows.GetEnumerator();
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			public override global::System.Data.DataTable Clone()
+			{
+				Доставка_TIDDataTable cln = ((Доставка_TIDDataTable)(base.Clone()));
+				cln.InitVars();
+				return cln;
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			protected override global::System.Data.DataTable CreateInstance()
+			{
+				return new Доставка_TIDDataTable();
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			internal void InitVars()
+			{
+				this._columnПор__ = base.Columns["Пор №"];
+				this.columnБаркод = base.Columns["Баркод"];
+				this._columnНоменкл__ = base.Columns["Номенкл №"];
+				this.columnНазвание = base.Columns["Название"];
+				this.columnДост_кол = base.Columns["Дост кол"];
+				this.columnКол_в_опак = base.Columns["Кол в опак"];
+				this.columnЕд_цена = base.Columns["Ед цена"];
+				this.columnОтстъпка = base.Columns["Отстъпка"];
+				this.columnДоп_отстъпка = base.Columns["Доп отстъпка"];
+				this._columnОтстъпка_ред = base.Columns["Отстъпка-ред"];
+				this._columnДоп_отстъпка_ред = base.Columns["Доп отстъпка-ред"];
+				this.columnОбща_отстъпка = base.Columns["Обща отстъпка"];
+				this._columnДДС__ = base.Columns["ДДС %"];
+				this.columnДост_цена = base.Columns["Дост цена"];
+				this.columnСума_TID = base.Columns["Сума TID"];
+				this._columnНадценка__ = base.Columns["Надценка %"];
+				this.columnПреп_цена = base.Columns["Преп цена"];
+				this.columnКрайна_цена = base.Columns["Крайна цена"];
+				this.columnОбща_сума = base.Columns["Обща сума"];
+				this._columnЦена_база = base.Columns["Цена-база"];
+			}
+			
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			private void InitClass()
 			{

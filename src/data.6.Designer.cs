@@ -12,8 +12,6 @@ namespace Sklad_h {
         ///</summary>
         public partial class ДоставкиRow : global::System.Data.DataRow {
             
-            private ДоставкиDataTable tableДоставки;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Доставка {
                 get {

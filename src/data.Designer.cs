@@ -12,6 +12,486 @@ namespace Sklad_h {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class data : global::System.Data.DataSet {
+        private ДоставкиDataTable tableДоставки;
+        
+        private Доставни_цениDataTable tableДоставни_цени;
+        
+        private КасаDataTable tableКаса;
+        
+        private МОЛDataTable tableМОЛ;
+        
+        private ОСОDataTable tableОСО;
+        
+        private ПартньориDataTable tableПартньори;
+        
+        private Партньорски_групиDataTable tableПартньорски_групи;
+        
+        private ПерсоналDataTable tableПерсонал;
+        
+        private _Печалби_ЗагубиDataTable _tableПечалби_Загуби;
+        
+        private ПокупкиDataTable tableПокупки;
+        
+        private ПродажбиDataTable tableПродажби;
+        
+        private РазчетиDataTable tableРазчети;
+        
+        private РеализацииDataTable tableРеализации;
+        
+        private СтокиDataTable tableСтоки;
+        
+        private Стопански_организацииDataTable tableСтопански_организации;
+        
+        private ФактуриDataTable tableФактури;
+        
+        private Доставка_TIDDataTable tableДоставка_TID;
+        
+        private Покупка_TIDDataTable tableПокупка_TID;
+        
+        private Продажба_TIDDataTable tableПродажба_TID;
+        
+        private Реализация_TIDDataTable tableРеализация_TID;
+        
+        private Фактура_TIDDataTable tableФактура_TID;
+        
+        private global::System.Data.DataRelation relationПартньори_Доставки;
+        
+        private global::System.Data.DataRelation relationСтопански_организации_Доставки;
+        
+        private global::System.Data.DataRelation relationдоставки;
+        
+        private global::System.Data.DataRelation relationМОЛ;
+        
+        private global::System.Data.DataRelation relationОСО;
+        
+        private global::System.Data.DataRelation relationпартньори;
+        
+        private global::System.Data.DataRelation relationперсонал;
+        
+        private global::System.Data.DataRelation _relationпечалби_загуби;
+        
+        private global::System.Data.DataRelation relationСтопански_организации_Покупки;
+        
+        private global::System.Data.DataRelation relationПартньори_Покупки;
+        
+        private global::System.Data.DataRelation relationпокупки;
+        
+        private global::System.Data.DataRelation relationСтопански_организации_Продажби;
+        
+        private global::System.Data.DataRelation relationпродажби;
+        
+        private global::System.Data.DataRelation relationразчети;
+        
+        private global::System.Data.DataRelation relationСтопански_организации_Реализации;
+        
+        private global::System.Data.DataRelation relationреализации;
+        
+        private global::System.Data.DataRelation relationСтопански_организации_Фактури;
+        
+        private global::System.Data.DataRelation relationПартньори_Фактури;
+        
+        private global::System.Data.DataRelation relationфактури;
+        
+        private global::System.Data.DataRelation relationДоставки_TID;
+        
+        private global::System.Data.DataRelation relationПокупки_TID;
+        
+        private global::System.Data.DataRelation relationПродажби_TID;
+        
+        private global::System.Data.DataRelation relationРеализации_TID;
+        
+        private global::System.Data.DataRelation relationФактури_TID;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public data() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+            this.InitExpressions();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected data(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+            }
+            else {
+                this.InitClass();
+                this.InitExpressions();
+                this.GetSerializationData(info, context);
+            }
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ДоставкиDataTable Доставки {
+            get {
+                return this.tableДоставки;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Доставни_цениDataTable Доставни_цени {
+            get {
+                return this.tableДоставни_цени;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public КасаDataTable Каса {
+            get {
+                return this.tableКаса;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public МОЛDataTable МОЛ {
+            get {
+                return this.tableМОЛ;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ОСОDataTable ОСО {
+            get {
+                return this.tableОСО;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ПартньориDataTable Партньори {
+            get {
+                return this.tableПартньори;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Партньорски_групиDataTable Партньорски_групи {
+            get {
+                return this.tableПартньорски_групи;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ПерсоналDataTable Персонал {
+            get {
+                return this.tableПерсонал;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public _Печалби_ЗагубиDataTable _Печалби_Загуби {
+            get {
+                return this._tableПечалби_Загуби;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ПокупкиDataTable Покупки {
+            get {
+                return this.tableПокупки;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ПродажбиDataTable Продажби {
+            get {
+                return this.tableПродажби;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public РазчетиDataTable Разчети {
+            get {
+                return this.tableРазчети;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public РеализацииDataTable Реализации {
+            get {
+                return this.tableРеализации;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public СтокиDataTable Стоки {
+            get {
+                return this.tableСтоки;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Стопански_организацииDataTable Стопански_организации {
+            get {
+                return this.tableСтопански_организации;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ФактуриDataTable Фактури {
+            get {
+                return this.tableФактури;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Доставка_TIDDataTable Доставка_TID {
+            get {
+                return this.tableДоставка_TID;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Покупка_TIDDataTable Покупка_TID {
+            get {
+                return this.tableПокупка_TID;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Продажба_TIDDataTable Продажба_TID {
+            get {
+                return this.tableПродажба_TID;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Реализация_TIDDataTable Реализация_TID {
+            get {
+                return this.tableРеализация_TID;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Фактура_TIDDataTable Фактура_TID {
+            get {
+                return this.tableФактура_TID;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            data cln = ((data)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableДоставки = ((ДоставкиDataTable)(base.Tables["Доставки"]));
+            if ((initTable == true)) {
+                if ((this.tableДоставки != null)) {
+                    this.tableДоставки.InitVars();
+                }
+            }
+            this.tableДоставни_цени = ((Доставни_цениDataTable)(base.Tables["Доставни цени"]));
+            if ((initTable == true)) {
+                if ((this.tableДоставни_цени != null)) {
+                    this.tableДоставни_цени.InitVars();
+                }
+            }
+            this.tableКаса = ((КасаDataTable)(base.Tables["Каса"]));
+            if ((initTable == true)) {
+                if ((this.tableКаса != null)) {
+                    this.tableКаса.InitVars();
+                }
+            }
+            this.tableМОЛ = ((МОЛDataTable)(base.Tables["МОЛ"]));
+            if ((initTable == true)) {
+                if ((this.tableМОЛ != null)) {
+                    this.tableМОЛ.InitVars();
+                }
+            }
+            this.tableОСО = ((ОСОDataTable)(base.Tables["ОСО"]));
+            if ((initTable == true)) {
+                if ((this.tableОСО != null)) {
+                    this.tableОСО.InitVars();
+                }
+            }
+            this.tableПартньори = ((ПартньориDataTable)(base.Tables["Партньори"]));
+            if ((initTable == true)) {
+                if ((this.tableПартньори != null)) {
+                    this.tableПартньори.InitVars();
+                }
+            }
+            this.tableПартньорски_групи = ((Партньорски_групиDataTable)(base.Tables["Партньорски групи"]));
+            if ((initTable == true)) {
+                if ((this.tableПартньорски_групи != null)) {
+                    this.tableПартньорски_групи.InitVars();
+                }
+            }
+            this.tableПерсонал = ((ПерсоналDataTable)(base.Tables["Персонал"]));
+            if ((initTable == true)) {
+                if ((this.tableПерсонал != null)) {
+                    this.tableПерсонал.InitVars();
+                }
+            }
+            this._tableПечалби_Загуби = ((_Печалби_ЗагубиDataTable)(base.Tables["Печалби/Загуби"]));
+            if ((initTable == true)) {
+                if ((this._tableПечалби_Загуби != null)) {
+                    this._tableПечалби_Загуби.InitVars();
+                }
+            }
+            this.tableПокупки = ((ПокупкиDataTable)(base.Tables["Покупки"]));
+            if ((initTable == true)) {
+                if ((this.tableПокупки != null)) {
+                    this.tableПокупки.InitVars();
+                }
+            }
+            this.tableПродажби = ((ПродажбиDataTable)(base.Tables["Продажби"]));
+            if ((initTable == true)) {
+                if ((this.tableПродажби != null)) {
+                    this.tableПродажби.InitVars();
+                }
+            }
+            this.tableРазчети = ((РазчетиDataTable)(base.Tables["Разчети"]));
+            if ((initTable == true)) {
+                if ((this.tableРазчети != null)) {
+                    this.tableРазчети.InitVars();
+                }
+            }
+            this.tableРеализации = ((РеализацииDataTable)(base.Tables["Реализации"]));
+            if ((initTable == true)) {
+                if ((this.tableРеализации != null)) {
+                    this.tableРеализации.InitVars();
+                }
+            }
+            this.tableСтоки = ((СтокиDataTable)(base.Tables["Стоки"]));
+            if ((initTable == true)) {
+                if ((this.tableСтоки != null)) {
+                    this.tableСтоки.InitVars();
+                }
+            }
+            this.tableСтопански_организации = ((Стопански_организацииDataTable)(base.Tables["Стопански организации"]));
+            if ((initTable == true)) {
+                if ((this.tableСтопански_организации != null)) {
+                    this.tableСтопански_организации.InitVars();
+                }
+            }
+            this.tableФактури = ((ФактуриDataTable)(base.Tables["Фактури"]));
+            if ((initTable == true)) {
+                if ((this.tableФактури != null)) {
+                    this.tableФактури.InitVars();
+                }
+            }
+            this.tableДоставка_TID = ((Доставка_TIDDataTable)(base.Tables["Доставка TID"]));
+            if ((initTable == true)) {
+                if ((this.tableДоставка_TID != null)) {
+                    this.tableДоставка_TID.InitVars();
+                }
+            }
+            this.tableПокупка_TID = ((Покупка_TIDDataTable)(base.Tables["Покупка TID"]));
+            if ((initTable == true)) {
+                if ((this.tableПокупка_TID != null)) {
+                    this.tableПокупка_TID.InitVars();
+                }
+            }
+            this.tableПродажба_TID = ((Продажба_TIDDataTable)(base.Tables["Продажба TID"]));
+            if ((initTable == true)) {
+                if ((this.tableПродажба_TID != null)) {
+                    this.tableПродажба_TID.InitVars();
+                }
+            }
+            this.tableРеализация_TID = ((Реализация_TIDDataTable)(base.Tables["Реализация TID"]));
+            if ((initTable == true)) {
+                if ((this.tableРеализация_TID != null)) {
+                    this.tableРеализация_TID.InitVars();
+                }
+            }
+            this.tableФактура_TID = ((Фактура_TIDDataTable)(base.Tables["Фактура TID"]));
+            if ((initTable == true)) {
+                if ((this.tableФактура_TID != null)) {
+                    this.tableФактура_TID.InitVars();
+                }
+            }
+            this.relationПартньори_Доставки = this.Relations["Партньори_Доставки"];
+            this.relationСтопански_организации_Доставки = this.Relations["Стопански организации_Доставки"];
+            this.relationдоставки = this.Relations["доставки"];
+            this.relationМОЛ = this.Relations["МОЛ"];
+            this.relationОСО = this.Relations["ОСО"];
+            this.relationпартньори = this.Relations["партньори"];
+            this.relationперсонал = this.Relations["персонал"];
+            this._relationпечалби_загуби = this.Relations["печалби/загуби"];
+            this.relationСтопански_организации_Покупки = this.Relations["Стопански организации_Покупки"];
+            this.relationПартньори_Покупки = this.Relations["Партньори_Покупки"];
+            this.relationпокупки = this.Relations["покупки"];
+            this.relationСтопански_организации_Продажби = this.Relations["Стопански организации_Продажби"];
+            this.relationпродажби = this.Relations["продажби"];
+            this.relationразчети = this.Relations["разчети"];
+            this.relationСтопански_организации_Реализации = this.Relations["Стопански организации_Реализации"];
+            this.relationреализации = this.Relations["реализации"];
+            this.relationСтопански_организации_Фактури = this.Relations["Стопански организации_Фактури"];
+            this.relationПартньори_Фактури = this.Relations["Партньори_Фактури"];
+            this.relationфактури = this.Relations["фактури"];
+            this.relationДоставки_TID = this.Relations["Доставки TID"];
+            this.relationПокупки_TID = this.Relations["Покупки TID"];
+            this.relationПродажби_TID = this.Relations["Продажби TID"];
+            this.relationРеализации_TID = this.Relations["Реализации TID"];
+            this.relationФактури_TID = this.Relations["Фактури TID"];
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "data";

@@ -211,32 +211,32 @@ namespace Sklad_h {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.bw != null)) {
-                    this.bw(this, new Покупка_TIDRowChangeEvent(((Покупка_TIDRow)(e.Row)), e.Action));
+                if ((this.Покупка_TIDRowChangedEvent != null)) {
+                    this.Покупка_TIDRowChangedEvent(this, new Покупка_TIDRowChangeEvent(((Покупка_TIDRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bv != null)) {
-                    this.bv(this, new Покупка_TIDRowChangeEvent(((Покупка_TIDRow)(e.Row)), e.Action));
+                if ((this.Покупка_TIDRowChangingEvent != null)) {
+                    this.Покупка_TIDRowChangingEvent(this, new Покупка_TIDRowChangeEvent(((Покупка_TIDRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bz != null)) {
-                    this.bz(this, new Покупка_TIDRowChangeEvent(((Покупка_TIDRow)(e.Row)), e.Action));
+                if ((this.Покупка_TIDRowDeletedEvent != null)) {
+                    this.Покупка_TIDRowDeletedEvent(this, new Покупка_TIDRowChangeEvent(((Покупка_TIDRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bx != null)) {
-                    this.bx(this, new Покупка_TIDRowChangeEvent(((Покупка_TIDRow)(e.Row)), e.Action));
+                if ((this.Покупка_TIDRowDeletingEvent != null)) {
+                    this.Покупка_TIDRowDeletingEvent(this, new Покупка_TIDRowChangeEvent(((Покупка_TIDRow)(e.Row)), e.Action));
                 }
             }
 
@@ -429,6 +429,135 @@ namespace Sklad_h {
                 this.columnПрод_кол = base.Columns["Прод кол"];
                 this.columnЕд_цена = base.Columns["Ед цена"];
                 this.columnСума_TID = base.Columns["Сума TID"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnБаркод = new global::System.Data.DataColumn("Баркод", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnБаркод);
+                this.columnНазвание = new global::System.Data.DataColumn("Название", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnНазвание);
+                this.columnПрод_кол = new global::System.Data.DataColumn("Прод кол", typeof(float), null, global::System.Data.MappingType.Element);
+                this.columnПрод_кол.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "Прод_кол");
+                this.columnПрод_кол.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "Прод_колColumn");
+                this.columnПрод_кол.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnПрод_кол");
+                this.columnПрод_кол.ExtendedProperties.Add("Generator_UserColumnName", "Прод кол");
+                base.Columns.Add(this.columnПрод_кол);
+                this.columnЕд_цена = new global::System.Data.DataColumn("Ед цена", typeof(float), null, global::System.Data.MappingType.Element);
+                this.columnЕд_цена.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "Ед_цена");
+                this.columnЕд_цена.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "Ед_ценаColumn");
+                this.columnЕд_цена.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnЕд_цена");
+                this.columnЕд_цена.ExtendedProperties.Add("Generator_UserColumnName", "Ед цена");
+                base.Columns.Add(this.columnЕд_цена);
+                this.columnСума_TID = new global::System.Data.DataColumn("Сума TID", typeof(float), null, global::System.Data.MappingType.Element);
+                this.columnСума_TID.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "Сума_TID");
+                this.columnСума_TID.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "Сума_TIDColumn");
+                this.columnСума_TID.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnСума_TID");
+                this.columnСума_TID.ExtendedProperties.Add("Generator_UserColumnName", "Сума TID");
+                base.Columns.Add(this.columnСума_TID);
+                this.columnБаркод.DefaultValue = ((long)(0L));
+                this.columnНазвание.ReadOnly = true;
+                this.columnНазвание.DefaultValue = "";
+                this.columnПрод_кол.DefaultValue = ((float)(1F));
+                this.columnЕд_цена.ReadOnly = true;
+                this.columnЕд_цена.DefaultValue = ((float)(0F));
+                this.columnСума_TID.ReadOnly = true;
+                this.columnСума_TID.DefaultValue = ((float)(0F));
+                this.ExtendedProperties.Add("Generator_RowClassName", "Продажба_TIDRow");
+                this.ExtendedProperties.Add("Generator_RowEvArgName", "Продажба_TIDRowChangeEvent");
+                this.ExtendedProperties.Add("Generator_RowEvHandlerName", "Продажба_TIDRowChangeEventHandler");
+                this.ExtendedProperties.Add("Generator_TableClassName", "Продажба_TIDDataTable");
+                this.ExtendedProperties.Add("Generator_TablePropName", "Продажба_TID");
+                this.ExtendedProperties.Add("Generator_TableVarName", "tableПродажба_TID");
+                this.ExtendedProperties.Add("Generator_UserTableName", "Продажба TID");
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Продажба_TIDRow NewПродажба_TIDRow() {
+                return ((Продажба_TIDRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Продажба_TIDRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Продажба_TIDRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitExpressions() {
+                this.НазваниеColumn.Expression = "Parent.[Название]";
+                this.Ед_ценаColumn.Expression = "Parent.[Цена]/1.2";
+                this.Сума_TIDColumn.Expression = "[Прод кол]*[Ед цена]";
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.Продажба_TIDRowChanged != null)) {
+                    this.Продажба_TIDRowChanged(this, new Продажба_TIDRowChangeEvent(((Продажба_TIDRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.Продажба_TIDRowChanging != null)) {
+                    this.Продажба_TIDRowChanging(this, new Продажба_TIDRowChangeEvent(((Продажба_TIDRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.Продажба_TIDRowDeleted != null)) {
+                    this.Продажба_TIDRowDeleted(this, new Продажба_TIDRowChangeEvent(((Продажба_TIDRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.Продажба_TIDRowDeleting != null)) {
+                    this.Продажба_TIDRowDeleting(this, new Продажба_TIDRowChangeEvent(((Продажба_TIDRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveПродажба_TIDRow(Продажба_TIDRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                data ds = new data();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Продажба_TIDDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
             }
         }
     }

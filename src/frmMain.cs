@@ -407,10 +407,14 @@ namespace Sklad_h
             table = data.Tables[dgData.DataMember];
             // Rows of "Каса" cannot be added or deleted from the grid.
             dgData.AllowUserToAddRows = dgData.AllowUserToDeleteRows = !table.TableName.Equals("Каса");
+            // Mono sizes the new row's cells before it gives that row the added column's cell, so
+            // the new row comes back only once all the columns stand.
+            dgData.AllowUserToAddRows = false;
             if (table.TableName.Equals("Стоки"))
             {
                 dgData.AllowUserToOrderColumns = true;
                 PlaceStokiColumns();
+                dgData.AllowUserToAddRows = dgData.AllowUserToDeleteRows;
                 return;
             }
             dgData.AllowUserToOrderColumns = false;
@@ -438,6 +442,7 @@ namespace Sklad_h
                 }
                 dgData.Columns[dgData.Columns.Count - 1].ReadOnly = col.ReadOnly;
             }
+            dgData.AllowUserToAddRows = dgData.AllowUserToDeleteRows;
         }
 
         private void mnuFileSave_Click(object sender, EventArgs e)

@@ -1531,17 +1531,18 @@ namespace Sklad_h {
 							}
 						} else if (index == TableType.Dostavka || index == TableType.Pokupka) {
 							foreach (DataRow row in data.Tables["Реализация TID"].Rows) {
-								// Only the shared fields are mapped into a 12-value row. Slots
+								// Only the shared fields are mapped into a 13-value row. Slots
 								// left null take the column defaults when the row is added.
-								object[] values = new object[12];
+								object[] values = new object[13];
 								values[0] = row["Пор №"];
 								values[1] = row["Баркод"];
 								values[4] = row["Прод кол"];
 								values[6] = row["Ед цена"];
 								values[7] = row["Отстъпка"];
 								values[8] = row["Доп отстъпка"];
-								values[9] = row["Доп отстъпка-ред"];
-								values[11] = row["ДДС %"];
+								values[9] = row["Отстъпка-ред"];
+								values[10] = row["Доп отстъпка-ред"];
+								values[12] = row["ДДС %"];
 								table.Rows.Add(values);
 							}
 						}
@@ -1560,15 +1561,16 @@ namespace Sklad_h {
 								table.Rows.Add(row.ItemArray);
 						} else if (index == TableType.Dostavka || index == TableType.Pokupka) {
 							foreach (DataRow row in data.Tables["Фактура TID"].Rows) {
-								object[] values = new object[12];
+								object[] values = new object[13];
 								values[0] = row["Пор №"];
 								values[1] = row["Баркод"];
 								values[4] = row["Прод кол"];
 								values[6] = row["Ед цена"];
 								values[7] = row["Отстъпка"];
 								values[8] = row["Доп отстъпка"];
-								values[9] = row["Доп отстъпка-ред"];
-								values[11] = row["ДДС %"];
+								values[9] = row["Отстъпка-ред"];
+								values[10] = row["Доп отстъпка-ред"];
+								values[12] = row["ДДС %"];
 								table.Rows.Add(values);
 							}
 						}

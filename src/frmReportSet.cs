@@ -80,7 +80,7 @@ namespace Sklad_h
         private void dgData_DataSourceChanged(object sender, EventArgs e)
         {
             dgData.Columns.Clear();
-            dgData.Columns.AddRange(new DataGridViewColumn[] { Column3, Column2, Column1 });
+            dgData.Columns.AddRange(new DataGridViewColumn[] { Column1, Column2, Column3 });
             // Grid columns are bound by position: index 0 to Колона, 1 to Оператор, 2 to Стойност.
             // Cells[2] is therefore the value cell.
             DataTable dt = (DataTable)dgData.DataSource;
