@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace Sklad_h
@@ -37,6 +38,9 @@ namespace Sklad_h
         {
             if (CurrentCell == null) return true;
             int col = CurrentCell.ColumnIndex, row = CurrentCell.RowIndex;
+            // The bound fields tell read-only columns too (expression columns, the row number):
+            // the cells do not always show it.
+            PropertyDescriptorCollection fields = DataSource == null ? null : ((CurrencyManager)BindingContext[DataSource, DataMember]).GetItemProperties();
             while (true)
             {
                 if (++col == ColumnCount)
@@ -45,7 +49,8 @@ namespace Sklad_h
                     // After the last row Enter does nothing.
                     if (++row == RowCount) return true;
                 }
-                if (Columns[col].Visible && !this[col, row].ReadOnly) break;
+                PropertyDescriptor field = fields == null ? null : fields.Find(Columns[col].DataPropertyName, false);
+                if (Columns[col].Visible && !this[col, row].ReadOnly && (field == null || !field.IsReadOnly)) break;
             }
             try
             {

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Windows.Forms;
 
 namespace Sklad_h
 {
@@ -16,7 +17,7 @@ namespace Sklad_h
         public Font tableFont, CaptionFont;
         public Color ForeColor = SystemColors.ControlText;
         // The program's folder, with a trailing separator.
-        public string appPath = AppDomain.CurrentDomain.BaseDirectory;
+        public string appPath = Application.StartupPath + Path.DirectorySeparatorChar;
         // The "Стоки" grid's column names in display order.
         public string[] StokiCols;
         public int autoSave = 0;

@@ -126,7 +126,6 @@ namespace Sklad_h
         private void InitializeComponent()
         {
             DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
-            DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
             this.lblCaption = new Label();
             this.dgData = new DataGridView();
             this.pbOK = new PictureBox();
@@ -154,8 +153,7 @@ namespace Sklad_h
             this.dgData.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
             this.dgData.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgData.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleRight;
-            this.dgData.DefaultCellStyle = dataGridViewCellStyle2;
+            this.dgData.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.dgData.Location = new Point(12, 36);
             this.dgData.Name = "dgData";
             this.dgData.ReadOnly = true;

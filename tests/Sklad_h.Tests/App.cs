@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Sklad_h;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Sklad_h.Tests
+{
+    /// <summary>Starts the program as Program.Main does, on a fresh data.mdb, and drives its private handlers.</summary>
+    static class App
+    {
+        public static readonly string Dir = Application.StartupPath + Path.DirectorySeparatorChar;
+
+        /// <summary>A fresh database (and no saved settings) beside the program, then the main window.</summary>
+        public static frmMain Start(bool freshDatabase = true)
+        {
+            if (freshDatabase)
+            {
+                File.Delete(Dir + "data.mdb");
+                File.Delete(Dir + "settings.txt");
+                Process p = Process.Start(new ProcessStartInfo("sqlite3", "data.mdb \".read data.sql\"") { WorkingDirectory = Dir, UseShellExecute = false });
+                p.WaitForExit();
+            }
+            frmMain.dataLoaded = false;
+            frmMain.OperationForm = null;
+            frmMain main = new frmMain();
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        /// <summary>Closes the main window the way the user does, answering the save question.</summary>
+        public static void Close(frmMain main, DialogResult answer = DialogResult.No)
+        {
+            Modal(f => f.DialogResult = answer);
+            main.Close();
+            Application.DoEvents();
+        }
+
+        public static data Data(Form form) { return (data)Get(form, "data"); }
+
+        public static object Get(object target, string field)
+        {
+            return target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            try
+            {
+                return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+            }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        /// <summary>Clicks a handler that takes (sender, EventArgs).</summary>
+        public static void Click(object target, string handler, object sender = null)
+        {
+            Call(target, handler, sender, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Acts on the modal windows (message boxes, dialogs) that open from now on, one step a window,
+        /// in order; returns the texts of the message boxes that were shown.
+        /// </summary>
+        public static List<string> Modal(params Action<Form>[] steps)
+        {
+            List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            foreach (Form f in Application.OpenForms) seen.Add(f);
+            int step = 0;
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (seen.Contains(f) || !f.Visible || !f.Modal) continue;
+                    seen.Add(f);
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null) texts.Add((string)text.GetValue(f));
+                    if (step < steps.Length) steps[step++](f);
+                    if (step == steps.Length) timer.Stop();
+                    return;
+                }
+            };
+            timer.Start();
+            return texts;
+        }
+
+        /// <summary>Presses OK on the next message box(es).</summary>
+        public static List<string> Messages(int count = 1)
+        {
+            Action<Form>[] steps = new Action<Form>[count];
+            for (int i = 0; i < count; i++) steps[i] = f => f.DialogResult = DialogResult.OK;
+            return Modal(steps);
+        }
+    }
+}
