@@ -408,13 +408,13 @@ namespace Sklad_h
             // Rows of "Каса" cannot be added or deleted from the grid.
             dgData.AllowUserToAddRows = dgData.AllowUserToDeleteRows = !table.TableName.Equals("Каса");
             // Mono sizes the new row's cells before it gives that row the added column's cell, so
-            // the new row comes back only once all the columns stand.
-            dgData.AllowUserToAddRows = false;
+            // the columns are sized only once they all stand.
+            dgData.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             if (table.TableName.Equals("Стоки"))
             {
                 dgData.AllowUserToOrderColumns = true;
                 PlaceStokiColumns();
-                dgData.AllowUserToAddRows = dgData.AllowUserToDeleteRows;
+                dgData.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
                 return;
             }
             dgData.AllowUserToOrderColumns = false;
@@ -442,7 +442,7 @@ namespace Sklad_h
                 }
                 dgData.Columns[dgData.Columns.Count - 1].ReadOnly = col.ReadOnly;
             }
-            dgData.AllowUserToAddRows = dgData.AllowUserToDeleteRows;
+            dgData.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
         }
 
         private void mnuFileSave_Click(object sender, EventArgs e)
@@ -768,7 +768,9 @@ namespace Sklad_h
             {
                 isClosing = e.Cancel = true;
                 dgData.EndEdit();
-                Close();
+                // Mono closes the form at once on a Close() made inside FormClosing, so the second
+                // pass is posted instead.
+                BeginInvoke(new MethodInvoker(Close));
                 return;
             }
 
@@ -851,8 +853,10 @@ namespace Sklad_h
         {
             // Cells enter edit mode as soon as they are entered, except while the search window is
             // open.
+            // Under Mono, editing begun while the grid is still entering its new row breaks that
+            // row's adding, so the edit begins once the grid is done.
             if (!frmSearch.active)
-                dgData.BeginEdit(true);
+                dgData.BeginInvoke(new MethodInvoker(delegate { dgData.BeginEdit(true); }));
         }
 
         protected override void Dispose(bool disposing)

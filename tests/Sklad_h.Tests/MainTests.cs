@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Sklad_h;
 using Xunit;
@@ -9,6 +11,16 @@ namespace Sklad_h.Tests
 {
     public class MainTests
     {
+        static ToolStripMenuItem Item(frmMain main, string menu, string text)
+        {
+            return ((ToolStripMenuItem)App.Get(main, menu)).DropDownItems.Cast<ToolStripItem>().OfType<ToolStripMenuItem>().First(i => i.Text == text);
+        }
+
+        static void AddGoods(data d, long barcode, string name)
+        {
+            d.Tables["Стоки"].Rows.Add(new object[] { null, barcode, name, "Храни", "1", "", 5f, 3f, 1f, null, new DateTime(2026, 1, 5), 2f, 3f, 0f });
+        }
+
         [Fact]
         public void Start_ShowsStokiGridMenusAndTableCombo()
         {
@@ -23,8 +35,181 @@ namespace Sklad_h.Tests
                 Assert.Equal("Стоки", combo.Text);
                 ToolStripMenuItem forms = (ToolStripMenuItem)App.Get(main, "mnuEditForms");
                 Assert.Equal(new[] { "Доставка", "Покупка", "Продажба", "Реализация", "Фактура" },
-                    new[] { forms.DropDownItems[0].Text, forms.DropDownItems[1].Text, forms.DropDownItems[2].Text, forms.DropDownItems[3].Text, forms.DropDownItems[4].Text });
+                    forms.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).ToArray());
             }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
+        public void Tables_SwitchFromMenuAndCombo_KasaRefusesAddingAndDeleting()
+        {
+            frmMain main = App.Start();
+            try
+            {
+                Item(main, "mnuEditTables", "Партньори").PerformClick();
+                Assert.Equal("Партньори", main.dgData.DataMember);
+                ToolStripComboBox combo = (ToolStripComboBox)App.Get(main, "tbcTable");
+                Assert.Equal("Партньори", combo.Text);
+                combo.SelectedItem = "Каса";
+                Assert.Equal("Каса", main.dgData.DataMember);
+                Assert.True(Item(main, "mnuEditTables", "Каса").Checked);
+                Assert.False(main.dgData.AllowUserToAddRows);
+                Assert.False(main.dgData.AllowUserToDeleteRows);
+                // Каса cannot be edited through the edit dialog either.
+                Assert.Contains("само за четене", App.Messages().Concat(new[] { Run(() => App.Click(main, "mnuEditEdit_Click")) }).First());
+                combo.SelectedItem = "Стоки";
+                Assert.True(main.dgData.AllowUserToAddRows);
+                Assert.Equal(App.Data(main).Tables["Стоки"].Columns.Count, main.dgData.Columns.Count);
+            }
+            finally { App.Close(main); }
+        }
+
+        static string Run(Action a) { a(); return ""; }
+
+        [Fact]
+        public void EditDialog_ChangesTheCurrentRow_AndCalendarSetsADate()
+        {
+            frmMain main = App.Start();
+            data d = App.Data(main);
+            AddGoods(d, 3800, "Мляко");
+            try
+            {
+                main.dgData.CurrentCell = main.dgData[2, 0];
+                App.Modal(f =>
+                {
+                    TextBox name = f.Controls.OfType<TextBox>().First(t => (t.Tag as int?) == 2);
+                    name.Text = "Кисело мляко";
+                    App.Call(f, "Button_Click", App.Get(f, "pbOK"), EventArgs.Empty);
+                });
+                App.Click(main, "mnuEditEdit_Click");
+                Assert.Equal("Кисело мляко", d.Tables["Стоки"].Rows[0]["Название"]);
+
+                int dateColumn = main.dgData.Columns["Дата"].Index;
+                App.Modal(f =>
+                {
+                    ((MonthCalendar)App.Get(f, "cal")).SetDate(new DateTime(2026, 3, 9));
+                    App.Click(f, "btnOK_Click");
+                });
+                App.Call(main, "dgData_CellDoubleClick", main.dgData, new DataGridViewCellEventArgs(dateColumn, 0));
+                Assert.Equal(new DateTime(2026, 3, 9), d.Tables["Стоки"].Rows[0]["Дата"]);
+            }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
+        public void Save_WritesTheRows_AndARestartReadsThemBack()
+        {
+            frmMain main = App.Start();
+            data d = App.Data(main);
+            d.Tables["Партньорски групи"].Rows.Add("Г1", 10f, 1f, 2f, 3f, 4f);
+            AddGoods(d, 3800, "Мляко");
+            d.Tables["Печалби/Загуби"].Rows.Add(new object[] { null, "Доставка", "Д1", 3800L, 2.5f, new DateTime(2026, 2, 1, 10, 30, 0) });
+            App.Click(main, "mnuFileSave_Click");
+            d.Tables["Стоки"].Rows[0]["Название"] = "Сирене";
+            App.Click(main, "mnuFileSave_Click");
+            App.Close(main);
+
+            main = App.Start(false);
+            try
+            {
+                d = App.Data(main);
+                Assert.Equal("Сирене", d.Tables["Стоки"].Rows[0]["Название"]);
+                Assert.Equal(7f, d.Tables["Стоки"].Rows[0]["Кр салдо"]);
+                Assert.Equal(4f, d.Tables["Партньорски групи"].Rows[0]["Доп отстъпка-ред"]);
+                DataRow profit = d.Tables["Печалби/Загуби"].Rows[0];
+                Assert.Equal(new DateTime(2026, 2, 1, 10, 30, 0), profit["Дата"]);
+                Assert.Equal(2.5f, profit["Баланс"]);
+                // Deleting and saving removes the row from the file as well.
+                d.Tables["Стоки"].Rows[0].Delete();
+                App.Click(main, "mnuFileSave_Click");
+            }
+            finally { App.Close(main); }
+            main = App.Start(false);
+            try { Assert.Equal(0, App.Data(main).Tables["Стоки"].Rows.Count); }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
+        public void Export_WritesTheDataAndTheSchema()
+        {
+            frmMain main = App.Start();
+            AddGoods(App.Data(main), 3800, "Мляко");
+            SaveFileDialog dlg = (SaveFileDialog)App.Get(main, "dlgExport");
+            try
+            {
+                foreach (int filter in new[] { 1, 2 })
+                {
+                    dlg.FilterIndex = filter;
+                    File.Delete(App.Dir + "export" + filter + ".xml");
+                    App.Modal(f =>
+                    {
+                        f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = App.Dir + "export" + filter + ".xml";
+                        f.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                    });
+                    App.Click(main, "mnuFileExport_Click");
+                }
+                Assert.Contains("<Название>Мляко</Название>", File.ReadAllText(App.Dir + "export1.xml"));
+                Assert.Contains("xs:schema", File.ReadAllText(App.Dir + "export2.xml"));
+            }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
+        public void Modules_ListedFromModulesXml_AndTheChosenOneStarts()
+        {
+            string xml = App.Dir + "modules" + Path.DirectorySeparatorChar + "modules.xml", saved = File.ReadAllText(xml);
+            string script = App.Dir + "modules" + Path.DirectorySeparatorChar + "mod.sh", mark = App.Dir + "module_ran.txt";
+            File.WriteAllText(script, "#!/bin/sh\necho ran > \"" + mark + "\"\n");
+            Process("chmod", "+x \"" + script + "\"");
+            File.WriteAllText(xml, "<DocumentElement><Модули><Име>Проба</Име><Файл>mod.sh</Файл><Икона /></Модули></DocumentElement>");
+            File.Delete(mark);
+            frmMain main = App.Start();
+            try
+            {
+                ToolStripMenuItem modules = (ToolStripMenuItem)App.Get(main, "mnuToolsModules");
+                Assert.Equal(new[] { "Проба" }, modules.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).ToArray());
+                modules.DropDownItems[0].PerformClick();
+                for (int i = 0; i < 50 && !File.Exists(mark); i++) System.Threading.Thread.Sleep(100);
+                Assert.True(File.Exists(mark));
+            }
+            finally { App.Close(main); File.WriteAllText(xml, saved); }
+        }
+
+        static void Process(string file, string args)
+        {
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(file, args) { UseShellExecute = false }).WaitForExit();
+        }
+
+        [Fact]
+        public void Close_AsksToSave_CancelKeepsTheWindow_SettingsAndColumnOrderComeBack()
+        {
+            frmMain main = App.Start();
+            AddGoods(App.Data(main), 3800, "Мляко");
+            main.dgData.Columns["Название"].DisplayIndex = 0;
+            string[] order = main.dgData.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => c.Name).ToArray();
+            Assert.NotEqual("Баркод", order[1]);
+
+            App.Modal(f => f.DialogResult = DialogResult.Cancel);
+            main.Close();
+            Application.DoEvents();
+            Assert.True(main.Visible);
+
+            List<string> question = App.Modal(f => f.DialogResult = DialogResult.Yes);
+            main.Close();
+            Application.DoEvents();
+            Assert.False(main.Visible);
+            Assert.Contains("запишете", question.Single());
+
+            main = App.Start(false);
+            try
+            {
+                Assert.Equal(1, App.Data(main).Tables["Стоки"].Rows.Count);
+                Assert.Equal(order, main.dgData.Columns.Cast<DataGridViewColumn>().Select(c => c.Name).ToArray());
+                App.Data(main).Tables["Стоки"].Rows[0].Delete();
+            }
+            finally { App.Close(main, DialogResult.No); }
+            main = App.Start(false);
+            try { Assert.Equal(1, App.Data(main).Tables["Стоки"].Rows.Count); }
             finally { App.Close(main); }
         }
     }
