@@ -1,12 +1,14 @@
 using System;
 using System.ComponentModel;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Sklad_h
 {
     /// <summary>
-    /// The document grid of frmOperation. Unless StandardEnter is set, Enter moves on to the next
-    /// editable (visible, not read-only) cell of the row, then to the first one of the next row.
+    /// The document grid of frmOperation, and the main window's grid. Unless StandardEnter is set,
+    /// Enter moves on to the next editable (visible, not read-only) cell of the row, then to the
+    /// first one of the next row.
     /// </summary>
     public class DORRIVIK_DataGridView : DataGridView
     {
@@ -24,14 +26,232 @@ namespace Sklad_h
         protected override bool ProcessDialogKey(Keys keyData)
         {
             if (keyData == Keys.Enter && !StandardEnter) return MoveToNextCell();
-            return base.ProcessDialogKey(keyData);
+            try { return base.ProcessDialogKey(keyData); }
+            catch (Exception e) when (mono) { return Failed(e); }
         }
 
         // Enter while no cell is being edited.
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             if (e.KeyData == Keys.Enter && !StandardEnter) return MoveToNextCell();
-            return base.ProcessDataGridViewKey(e);
+            try { return base.ProcessDataGridViewKey(e); }
+            catch (Exception ex) when (mono) { return Failed(ex); }
+        }
+
+        // Mono (6.8) adds rows through the new row of a bound grid wrongly: on entering the new row
+        // it adds an item to the list, whose grid row goes in before the new row, but the current
+        // cell stays in the new row, which is not bound (typed values go nowhere); rows are neither
+        // validated nor committed on leaving; its DataView reports a committed new item as added
+        // a second time (one more grid row). So under Mono the grid adds the item itself before
+        // entering the new row and enters the item's row, as .NET does; on leaving that row it
+        // commits the item, or drops it when nothing was typed into it.
+        // Mono's EndEdit also commits the current item after a wrong value and lets the errors of
+        // that commit escape to the message loop, where .NET raises DataError. The cells and the
+        // row collection below mend what Mono does otherwise than .NET with bound rows.
+        static readonly bool mono = Type.GetType("Mono.Runtime") != null;
+        // The item added for the new row while the current cell is in its row, and whether a value
+        // was typed into it.
+        private IEditableObject added;
+        private bool edited, busy, drop;
+
+        private CurrencyManager Manager
+        {
+            get { return mono && DataSource != null && BindingContext != null ? (CurrencyManager)BindingContext[DataSource, DataMember] : null; }
+        }
+
+        // A committed edit raises this even for an unchanged value: what was typed tells.
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            IDataGridViewEditingControl control = EditingControl as IDataGridViewEditingControl;
+            if (added != null && control != null && control.EditingControlValueChanged && e.RowIndex == CurrentCell.RowIndex) edited = true;
+            base.OnCellValueChanged(e);
+        }
+
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            if (!mono) return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            // Adding or dropping the item moves the current cell: that move waits.
+            if (busy) return false;
+            // rowIndex is -1 while the grid is cleared, also before it is bound anew.
+            CurrencyManager cm = rowIndex < 0 ? null : Manager;
+            int row = CurrentCell == null ? -1 : CurrentCell.RowIndex;
+            // The current item was removed and its row is being taken out (the list has one item
+            // less): the grid moves on to the next row, and from the last item to the one before.
+            bool removing = cm != null && Rows.Count > cm.Count + 1 && row != cm.Count - 1;
+            try
+            {
+                if (removing)
+                {
+                    added = null;
+                    if (rowIndex == NewRowIndex) columnIndex = (rowIndex = row - 1) < 0 ? -1 : columnIndex;
+                }
+                else if (row >= 0 && rowIndex != row)
+                {
+                    DropSecondRow(cm);
+                    if (!EndEdit()) return false;
+                    // An untouched new item stays the last row, as in .NET.
+                    if (added != null && !edited && rowIndex >= NewRowIndex) return false;
+                    if (rowIndex >= 0)
+                    {
+                        DataGridViewCellCancelEventArgs args = new DataGridViewCellCancelEventArgs(CurrentCell.ColumnIndex, row);
+                        OnRowValidating(args);
+                        if (args.Cancel) return false;
+                        OnRowValidated(new DataGridViewCellEventArgs(CurrentCell.ColumnIndex, row));
+                    }
+                    if (added != null && edited)
+                    {
+                        added.EndEdit();
+                        added = null;
+                        DropSecondRow(cm);
+                    }
+                    // An untouched item is dropped once its row is left (OnRowLeave).
+                    drop = added != null;
+                }
+                if (rowIndex >= 0 && rowIndex == NewRowIndex && cm != null && added == null && Rows.Count == cm.Count + 1)
+                {
+                    busy = true;
+                    try { added = (IEditableObject)((IBindingList)cm.List).AddNew(); }
+                    finally { busy = false; }
+                    edited = false;
+                }
+                bool moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                if (!removing) DropSecondRow(cm);
+                return moved;
+            }
+            catch (Exception e)
+            {
+                return Failed(e);
+            }
+            finally
+            {
+                drop = false;
+            }
+        }
+
+        // The list reports a committed new item as added once more (also when Mono's EndEdit
+        // commits it after a wrong value): that second grid row, after the item's, goes.
+        private void DropSecondRow(CurrencyManager cm)
+        {
+            if (cm != null && Rows.Count > cm.Count + 1 && CurrentCell != null && CurrentCell.RowIndex == cm.Count - 1) Rows.RemoveAt(cm.Count);
+        }
+
+        // Mono's own adding for a bound grid leaves the current cell in the unbound new row.
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (Manager == null) base.OnUserAddedRow(e);
+        }
+
+        protected override void OnRowLeave(DataGridViewCellEventArgs e)
+        {
+            base.OnRowLeave(e);
+            if (!drop) return;
+            busy = true;
+            try { added.CancelEdit(); }
+            finally { busy = drop = false; }
+            added = null;
+        }
+
+        // Raises DataError for an error of committing, as .NET does; false as the grid refused.
+        private bool Failed(Exception e)
+        {
+            DataGridViewDataErrorEventArgs args = new DataGridViewDataErrorEventArgs(e, CurrentCellAddress.X, CurrentCellAddress.Y, DataGridViewDataErrorContexts.Commit);
+            OnDataError(false, args);
+            if (args.ThrowException) throw e;
+            return false;
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            try { base.OnMouseDown(e); }
+            catch (Exception ex) when (mono) { Failed(ex); }
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            try { base.OnLeave(e); }
+            catch (Exception ex) when (mono) { Failed(ex); }
+        }
+
+        // Mono binds a column to its field only when the column is added, not when its
+        // DataPropertyName is set afterwards (the cells then neither show nor store the field).
+        protected override void OnColumnDataPropertyNameChanged(DataGridViewColumnEventArgs e)
+        {
+            CurrencyManager cm = Manager;
+            if (cm != null)
+            {
+                PropertyDescriptorCollection fields = cm.GetItemProperties();
+                typeof(DataGridViewColumn).GetProperty("DataColumnIndex", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(e.Column, fields.IndexOf(fields.Find(e.Column.DataPropertyName, true)), null);
+            }
+            base.OnColumnDataPropertyNameChanged(e);
+        }
+
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return mono ? new MonoRows(this) : base.CreateRowsInstance();
+        }
+
+        // Rows.RemoveAt removes a bound row's item, as in .NET; Mono took out only the grid row.
+        private class MonoRows : DataGridViewRowCollection
+        {
+            public MonoRows(DataGridView grid) : base(grid) { }
+
+            public override void RemoveAt(int index)
+            {
+                DORRIVIK_DataGridView grid = (DORRIVIK_DataGridView)DataGridView;
+                CurrencyManager cm = grid.Manager;
+                if (cm == null || index >= cm.Count)
+                {
+                    base.RemoveAt(index);
+                    return;
+                }
+                // The list moves the current cell before the grid row goes; a current cell in
+                // another row stays (its address is set anew once the row is gone).
+                bool other = grid.CurrentCell != null && grid.CurrentCell.RowIndex != index;
+                grid.busy = other;
+                try { cm.RemoveAt(index); }
+                finally { grid.busy = false; }
+                if (other) grid.CurrentCell = grid.CurrentCell;
+            }
+        }
+
+        protected override DataGridViewColumnCollection CreateColumnsInstance()
+        {
+            return mono ? new MonoColumns(this) : base.CreateColumnsInstance();
+        }
+
+        // Columns added by name get cells that parse as .NET does: an emptied value as DBNull and
+        // a wrong one as a FormatException (Mono's converters fail on "" and throw other
+        // exceptions).
+        private class MonoColumns : DataGridViewColumnCollection
+        {
+            public MonoColumns(DataGridView grid) : base(grid) { }
+
+            public override int Add(string columnName, string headerText)
+            {
+                return Add(new DataGridViewTextBoxColumn { Name = columnName, HeaderText = headerText, CellTemplate = new TextCell() });
+            }
+        }
+
+        private class TextCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                // Mono commits the cell even when nothing was typed into it, where .NET keeps the
+                // value (a formatted one, as with "C2", does not always parse back).
+                IDataGridViewEditingControl control = DataGridView == null ? null : DataGridView.EditingControl as IDataGridViewEditingControl;
+                if (control != null && !control.EditingControlValueChanged && DataGridView.CurrentCell == this) return Value;
+                if (cellStyle != null && Equals(formattedValue, cellStyle.NullValue)) return cellStyle.DataSourceNullValue;
+                try { return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter); }
+                catch (Exception e) when (!(e is FormatException)) { throw new FormatException(e.Message, e); }
+            }
+
+            // The new row of a bound grid has no item yet: .NET keeps a value set there in the
+            // cell, Mono fails (NullReferenceException). Here it is let go.
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                if (DataGridView != null && DataGridView.DataSource != null && rowIndex == DataGridView.NewRowIndex) return false;
+                return base.SetValue(rowIndex, value);
+            }
         }
 
         private bool MoveToNextCell()

@@ -28,7 +28,7 @@ namespace Sklad_h
         #region Generiran kod
 
         private System.ComponentModel.IContainer components;
-        public System.Windows.Forms.DataGridView dgData;
+        public DORRIVIK_DataGridView dgData;
         private data data;
         private System.Windows.Forms.SaveFileDialog dlgExport;
         private System.Windows.Forms.MenuStrip mnuMain;
@@ -96,7 +96,9 @@ namespace Sklad_h
             }
             else
             {
-                dgData.Font = settings.tableFont;
+                // The designer's cell style names its own font and colour; under Mono they do not
+                // follow the grid's, so the style gets them too.
+                dgData.DefaultCellStyle.Font = dgData.Font = settings.tableFont;
             }
 
             if (settings.CaptionFont == null)
@@ -104,7 +106,7 @@ namespace Sklad_h
                 settings.CaptionFont = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular);
             }
 
-            dgData.ForeColor = settings.ForeColor;
+            dgData.DefaultCellStyle.ForeColor = dgData.ForeColor = settings.ForeColor;
 
             dgData.DataMember = "Стоки";
 
@@ -477,7 +479,8 @@ namespace Sklad_h
             if (File.Exists(fileName))
             {
                 // Show the .chm index in Windows Help form.
-                Help.ShowHelpIndex(this, fileName);
+                // Mono's ShowHelpIndex starts no viewer: only ShowHelp(Control, string) does.
+                if (Type.GetType("Mono.Runtime") != null) Help.ShowHelp(this, fileName); else Help.ShowHelpIndex(this, fileName);
             }
             else
             {
@@ -634,8 +637,8 @@ namespace Sklad_h
             frmSettings fS = new frmSettings();
             if (fS.ShowDialog(this) == DialogResult.OK)
             {
-                dgData.Font = settings.tableFont;
-                dgData.ForeColor = settings.ForeColor;
+                dgData.DefaultCellStyle.Font = dgData.Font = settings.tableFont;
+                dgData.DefaultCellStyle.ForeColor = dgData.ForeColor = settings.ForeColor;
             }
         }
 
@@ -853,10 +856,8 @@ namespace Sklad_h
         {
             // Cells enter edit mode as soon as they are entered, except while the search window is
             // open.
-            // Under Mono, editing begun while the grid is still entering its new row breaks that
-            // row's adding, so the edit begins once the grid is done.
             if (!frmSearch.active)
-                dgData.BeginInvoke(new MethodInvoker(delegate { dgData.BeginEdit(true); }));
+                dgData.BeginEdit(true);
         }
 
         protected override void Dispose(bool disposing)
@@ -914,7 +915,7 @@ namespace Sklad_h
             this.tbbKasovOrder = new ToolStripButton();
             this.toolStripSeparator7 = new ToolStripSeparator();
             this.tbbHelp = new ToolStripButton();
-            this.dgData = new DataGridView();
+            this.dgData = new DORRIVIK_DataGridView { StandardEnter = true };
             this.data = new data();
             this.mnuMain.SuspendLayout();
             this.tbMain.SuspendLayout();

@@ -672,7 +672,13 @@ namespace Sklad_h {
 
 			CreateLabels();
 			cbPay.SelectedIndex = 0;
+			// Mono sizes the new row's cells before that row has the added column's cell, so the
+			// columns are sized only once they all stand; and Mono generates the bound columns
+			// again when the first column is added after Clear, so they are never generated.
+			dgData.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+			dgData.AutoGenerateColumns = false;
 			dgData.DataSource = table;
+			dgData.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 			InitializeToolbar();
 			dgData.Font = frmMain.settings.tableFont;
 			dgData.ForeColor = frmMain.settings.ForeColor;
@@ -721,12 +727,14 @@ namespace Sklad_h {
 		{
 			switch (index)
 			{
+				// Each combo gets its display member before its data source: setting the data source
+				// selects the first row, and cb_SelectedIndexChanged finds that row by the text.
 				case TableType.Dostavka:
 				case TableType.Pokupka:
 					lblCaption.Text = "Стокова разписка";
 					lblPartner2.Text = "Търг. партньор ID:";
-					cb1.DataSource = data.Tables["Стопански организации"]; cb1.DisplayMember = "Ст Орг ID";
-					cb2.DataSource = data.Tables["Партньори"]; cb2.DisplayMember = "Партньор ID";
+					cb1.DisplayMember = "Ст Орг ID"; cb1.DataSource = data.Tables["Стопански организации"];
+					cb2.DisplayMember = "Партньор ID"; cb2.DataSource = data.Tables["Партньори"];
 					txtDocName.Visible = true;
 					InitializeUsers(cb1, cb2);
 					break;
@@ -734,7 +742,7 @@ namespace Sklad_h {
 				case TableType.Prodajba:
 					gb1.Text = "Продавач";
 					gb2.Visible = false;
-					cb1.DataSource = data.Tables["Стопански организации"]; cb1.DisplayMember = "Ст Орг ID";
+					cb1.DisplayMember = "Ст Орг ID"; cb1.DataSource = data.Tables["Стопански организации"];
 					// In sales the quantity is column 2 rather than 4. KolIndex is used when
 					// merging duplicate barcodes.
 					KolIndex = 2;
@@ -747,8 +755,8 @@ namespace Sklad_h {
 
 				case TableType.Realizaciq:
 					lblPartner1.Text = "Търг. партньор ID:";
-					cb1.DataSource = data.Tables["Партньори"]; cb1.DisplayMember = "Партньор ID";
-					cb2.DataSource = data.Tables["Стопански организации"]; cb2.DisplayMember = "Ст Орг ID";
+					cb1.DisplayMember = "Партньор ID"; cb1.DataSource = data.Tables["Партньори"];
+					cb2.DisplayMember = "Ст Орг ID"; cb2.DataSource = data.Tables["Стопански организации"];
 					lblMaker.Text = "Изготвил:";
 					lblReceiver.Text = "Получил:";
 					// This case is also reached from Faktura through goto, so these checks tell
@@ -1401,7 +1409,9 @@ namespace Sklad_h {
 			{
 				pbCancel.Focus();
 				e.Cancel = true;
-				Close();
+				// Mono closes the form at once on a Close() made inside FormClosing, skipping the
+				// cleanup, so the second pass is posted instead.
+				BeginInvoke(new MethodInvoker(Close));
 			}
 			else
 			{

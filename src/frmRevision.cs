@@ -36,14 +36,15 @@ namespace Sklad_h
                     string column = "[" + r["Колона"].ToString() + "] ", operation = r["Оператор"].ToString(), value = r["Стойност"].ToString();
                     if (operation == String.Empty || value == String.Empty)
                         continue;
-                    if (stoki.Columns[r["Колона"].ToString()].DataType == typeof(DateTime) && operation == "=")
+                    bool date = stoki.Columns[r["Колона"].ToString()].DataType == typeof(DateTime);
+                    if (date && operation == "=")
                         // The whole day [d, d+1).
                         append = column + ">= '" + value + "' AND " + column + "< '" + Convert.ToDateTime(value).AddDays(1).ToString() + "'";
-                    else if (stoki.Columns[r["Колона"].ToString()].DataType == typeof(DateTime) && operation == ">=")
+                    else if (date && operation == ">=")
                         append = column + "> '" + Convert.ToDateTime(value).AddDays(-1).ToString() + "'";
-                    else if (stoki.Columns[r["Колона"].ToString()].DataType == typeof(DateTime) && operation == "<=")
+                    else if (date && operation == "<=")
                         append = column + "< '" + Convert.ToDateTime(value).AddDays(1).ToString() + "'";
-                    else if (stoki.Columns[r["Колона"].ToString()].DataType == typeof(DateTime) && operation == "<>")
+                    else if (date && operation == "<>")
                         append = "(" + column + "< '" + value + "' OR " + column + ">= '" + Convert.ToDateTime(value).AddDays(1).ToString() + "')";
                     else
                         append = column + operation + " '" + value + "'";

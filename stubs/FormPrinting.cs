@@ -67,7 +67,7 @@ namespace Printing
                 Rectangle r = Bounds(c);
                 float x = r.Left * scale, y = r.Top * scale;
                 foreach (PointF p in grown) if (p.X <= r.Top) y += p.Y;
-                Font font = new Font(c.Font.FontFamily, c.Font.SizeInPoints * scale * 0.96f, c is Label && LabelInBold ? FontStyle.Bold : FontStyle.Regular);
+                Font font = new Font(c.Font.FontFamily, c.Font.SizeInPoints * scale * 0.8f, c is Label && LabelInBold ? FontStyle.Bold : FontStyle.Regular);
                 DataGridView grid = c as DataGridView;
                 if (grid == null)
                 {
@@ -82,7 +82,6 @@ namespace Printing
                 List<DataGridViewColumn> columns = grid.Columns.Cast<DataGridViewColumn>().Where(col => col.Visible).OrderBy(col => col.DisplayIndex).ToList();
                 float columnScale = Math.Min(scale, (pageWidth - x) / Math.Max(columns.Sum(col => col.Width), 1));
                 float height = font.GetHeight(g) + 4, top = y;
-                Font header = new Font(font, FontStyle.Bold);
                 List<string[]> rows = new List<string[]> { columns.Select(col => col.HeaderText).ToArray() };
                 foreach (DataGridViewRow row in grid.Rows)
                     if (row.Visible && !row.IsNewRow) rows.Add(columns.Select(col => Convert.ToString(row.Cells[col.Index].FormattedValue)).ToArray());
@@ -92,7 +91,7 @@ namespace Printing
                     for (int i = 0; i < columns.Count; i++)
                     {
                         float width = columns[i].Width * columnScale;
-                        items.Add(new Item { box = new RectangleF(left, y, width, height), text = cells[i], font = cells == rows[0] ? header : font, cell = true });
+                        items.Add(new Item { box = new RectangleF(left, y, width, height), text = cells[i], font = font, cell = true });
                         left += width;
                     }
                     y += height;
