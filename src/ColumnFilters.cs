@@ -201,6 +201,9 @@ namespace Sklad_h
             // dgData
             // 
             this.dgData.AllowUserToAddRows = false;
+            // Mono binds columns only by the DataPropertyName they have when added, and adds a column
+            // of its own for every other field, so the three columns come bound and none is added.
+            this.dgData.AutoGenerateColumns = false;
             this.dgData.AllowUserToDeleteRows = false;
             this.dgData.AllowUserToResizeColumns = false;
             this.dgData.AllowUserToResizeRows = false;
@@ -225,12 +228,14 @@ namespace Sklad_h
             // Column1
             // 
             this.Column1.FillWeight = 83.75635F;
+            this.Column1.DataPropertyName = "Колона";
             this.Column1.HeaderText = "Колона";
             this.Column1.Name = "Column1";
             // 
             // Column2
             // 
             this.Column2.FillWeight = 61.17256F;
+            this.Column2.DataPropertyName = "Оператор";
             this.Column2.HeaderText = "Оператор";
             this.Column2.Items.AddRange(new object[] {
             "<",
@@ -245,6 +250,7 @@ namespace Sklad_h
             // Column3
             // 
             this.Column3.FillWeight = 155.0711F;
+            this.Column3.DataPropertyName = "Стойност";
             this.Column3.HeaderText = "Стойност";
             this.Column3.Name = "Column3";
             // 
@@ -323,6 +329,17 @@ namespace Sklad_h
         {
             InitializeComponent();
             this.table = table;
+            // Under Mono the editing control that EditOnEnter lays over the cell takes the second
+            // click, so the grid sees no double click: the control passes its own on, its edit
+            // ended first (else its text would be committed over the day picked).
+            dgData.ControlAdded += delegate(object s, System.Windows.Forms.ControlEventArgs c)
+            {
+                c.Control.MouseDoubleClick += delegate(object o, System.Windows.Forms.MouseEventArgs m)
+                {
+                    dgData.EndEdit();
+                    dgData_CellMouseDoubleClick(dgData, new System.Windows.Forms.DataGridViewCellMouseEventArgs(dgData.CurrentCell.ColumnIndex, dgData.CurrentCell.RowIndex, m.X, m.Y, m));
+                };
+            };
             // Builds the filter rows now, but the grid is bound to them only when the form is
             // shown.
             SetSourceColumns(table.Columns);
@@ -413,6 +430,9 @@ namespace Sklad_h
         {
             // Removes the columns the grid generates when bound and puts back the designer
             // columns. They are matched to the table in order: Колона, Оператор, Стойност.
+            // Under Mono the current cell outlives the rows that Columns.Clear drops, and leaving it
+            // then throws ArgumentOutOfRangeException; so it is left first.
+            dgData.CurrentCell = null;
             this.dgData.Columns.Clear();
             dgData.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Column1,

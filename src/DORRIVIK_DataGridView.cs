@@ -166,6 +166,20 @@ namespace Sklad_h
             catch (Exception ex) when (mono) { Failed(ex); }
         }
 
+        // Mono hands the double click on a cell being edited to the editing control alone.
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            base.OnEditingControlShowing(e);
+            if (!mono) return;
+            e.Control.DoubleClick -= EditingDoubleClick;
+            e.Control.DoubleClick += EditingDoubleClick;
+        }
+
+        private void EditingDoubleClick(object sender, EventArgs e)
+        {
+            if (CurrentCell != null) OnCellDoubleClick(new DataGridViewCellEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex));
+        }
+
         protected override void OnLeave(EventArgs e)
         {
             try { base.OnLeave(e); }

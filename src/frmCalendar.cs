@@ -48,6 +48,9 @@ namespace Sklad_h
             this.cal.MaxSelectionCount = 1;
             this.cal.Name = "cal";
             this.cal.TabIndex = 1;
+            // Mono draws no day names or numbers in the default 8.25 pt font (their cells are too
+            // low for it); at 8 pt it does.
+            this.cal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Gainsboro;

@@ -405,6 +405,8 @@ namespace Sklad_h
             {
                 RememberStokiColumns();
             }
+            // Mono keeps a current cell whose column is gone, and fails on it at the next focus.
+            dgData.CurrentCell = null;
             dgData.Columns.Clear();
             table = data.Tables[dgData.DataMember];
             // Rows of "Каса" cannot be added or deleted from the grid.

@@ -727,8 +727,9 @@ namespace Sklad_h {
 		{
 			switch (index)
 			{
-				// Each combo gets its display member before its data source: setting the data source
-				// selects the first row, and cb_SelectedIndexChanged finds that row by the text.
+				// Each combo gets its display member before its data source, and lblDostavka its
+				// text: setting the data source selects the first row, and cb_SelectedIndexChanged
+				// finds that row by the text and updates the status by lblDostavka.
 				case TableType.Dostavka:
 				case TableType.Pokupka:
 					lblCaption.Text = "Стокова разписка";
@@ -742,11 +743,11 @@ namespace Sklad_h {
 				case TableType.Prodajba:
 					gb1.Text = "Продавач";
 					gb2.Visible = false;
+					lblDostavka.Text = "";
 					cb1.DisplayMember = "Ст Орг ID"; cb1.DataSource = data.Tables["Стопански организации"];
 					// In sales the quantity is column 2 rather than 4. KolIndex is used when
 					// merging duplicate barcodes.
 					KolIndex = 2;
-					lblDostavka.Text = "";
 					panelReceiver.Visible = false;
 					lblMaker.Text = "Изготвил:";
 					dgData.StandardEnter = true;
@@ -755,14 +756,14 @@ namespace Sklad_h {
 
 				case TableType.Realizaciq:
 					lblPartner1.Text = "Търг. партньор ID:";
-					cb1.DisplayMember = "Партньор ID"; cb1.DataSource = data.Tables["Партньори"];
-					cb2.DisplayMember = "Ст Орг ID"; cb2.DataSource = data.Tables["Стопански организации"];
-					lblMaker.Text = "Изготвил:";
-					lblReceiver.Text = "Получил:";
 					// This case is also reached from Faktura through goto, so these checks tell
 					// the two apart.
 					lblDostavka.Text = (index == TableType.Faktura) ? " Сума без ДДС: 0" : "";
 					lblCaption.Text = (index == TableType.Faktura) ? "Фактура" : "Стокова разписка";
+					cb1.DisplayMember = "Партньор ID"; cb1.DataSource = data.Tables["Партньори"];
+					cb2.DisplayMember = "Ст Орг ID"; cb2.DataSource = data.Tables["Стопански организации"];
+					lblMaker.Text = "Изготвил:";
+					lblReceiver.Text = "Получил:";
 					InitializeUsers(cb2, cb1);
 					break;
 
@@ -1369,8 +1370,9 @@ namespace Sklad_h {
 				dgData.Rows[e.RowIndex].ErrorText = "     Моля, въведете данните във валиден за полето формат !    ";
 			else if (e.Exception is System.Data.InvalidConstraintException)
 			{
-				// A blank or zero barcode is let through without an error.
-				if ((Int64)dgData["Баркод", e.RowIndex].Value == 0 || dgData["Баркод", e.RowIndex].Value == null)
+				// A blank or zero barcode is let through without an error (blank is tested first: it
+				// cannot be cast).
+				if (dgData["Баркод", e.RowIndex].Value == null || (Int64)dgData["Баркод", e.RowIndex].Value == 0)
 				{
 					e.Cancel = false;
 					return;

@@ -155,7 +155,9 @@ namespace Sklad_h
                 bool find = false;
 
                 // Rows with an empty operator or value are skipped; an unknown column name makes
-                // the lookup return null and ends in the catch below.
+                // the lookup return null and ends in the catch below. The filter grid wrote the
+                // values in the current culture; they are written here in the table's Locale, in
+                // which the view reads them (the two differ where the culture is not bg-BG).
                 foreach (DataRow r in FilterTable.Rows)
                     if (r["Оператор"].ToString() != String.Empty && r["Стойност"].ToString() != String.Empty)
                         // ако колоната на филтъра е от тип Дата
@@ -165,17 +167,17 @@ namespace Sklad_h
                             // match, e.g. 5.03 matches 5.03 00:00 up to before 6.03 00:00.
                             if (r["Оператор"].Equals("="))
                             {
-                                append = "[" + r["Колона"].ToString() + "] >= '" + r["Стойност"].ToString() + "' ";
+                                append = "[" + r["Колона"].ToString() + "] >= '" + Convert.ToDateTime(r["Стойност"]).ToString(this.table.Locale) + "' ";
                                 if (filter == String.Empty)
                                     filter = append;
                                 else
                                     filter += " AND " + append;
-                                filter += " AND [" + r["Колона"].ToString() + "] < '" + Convert.ToDateTime(r["Стойност"]).AddDays(1).ToString() + "'";
+                                filter += " AND [" + r["Колона"].ToString() + "] < '" + Convert.ToDateTime(r["Стойност"]).AddDays(1).ToString(this.table.Locale) + "'";
                                 find = true;
                             }
                             else if (r["Оператор"].Equals(">="))
                             {
-                                append = "[" + r["Колона"].ToString() + "] > '" + Convert.ToDateTime(r["Стойност"]).AddDays(-1).ToString() + "' ";
+                                append = "[" + r["Колона"].ToString() + "] >= '" + Convert.ToDateTime(r["Стойност"]).ToString(this.table.Locale) + "' ";
                                 if (filter == String.Empty)
                                     filter = append;
                                 else
@@ -185,7 +187,7 @@ namespace Sklad_h
                             {
                                 // "<=" is written as earlier than the next day, so the whole last
                                 // day counts.
-                                append = "[" + r["Колона"].ToString() + "] < '" + Convert.ToDateTime(r["Стойност"]).AddDays(1).ToString() + "' ";
+                                append = "[" + r["Колона"].ToString() + "] < '" + Convert.ToDateTime(r["Стойност"]).AddDays(1).ToString(this.table.Locale) + "' ";
                                 if (filter == String.Empty)
                                     filter = append;
                                 else
@@ -195,12 +197,12 @@ namespace Sklad_h
                             {
                                 // "<>" is written as outside [d, d+1); the parentheses keep the OR
                                 // from binding with the other AND terms.
-                                append = "([" + r["Колона"].ToString() + "] < '" + r["Стойност"].ToString() + "' ";
+                                append = "([" + r["Колона"].ToString() + "] < '" + Convert.ToDateTime(r["Стойност"]).ToString(this.table.Locale) + "' ";
                                 if (filter == String.Empty)
                                     filter = append;
                                 else
                                     filter += " AND " + append;
-                                filter += " OR [" + r["Колона"].ToString() + "] >= '" + Convert.ToDateTime(r["Стойност"]).AddDays(1).ToString() + "') ";
+                                filter += " OR [" + r["Колона"].ToString() + "] >= '" + Convert.ToDateTime(r["Стойност"]).AddDays(1).ToString(this.table.Locale) + "') ";
                             }
                             else
                             {
@@ -208,26 +210,26 @@ namespace Sklad_h
                                 // stands.
                                 if (filter == String.Empty)
                                     filter = "[" + r["Колона"].ToString() + "] " + r["Оператор"].ToString() + " '" +
-                                        r["Стойност"].ToString() + "' ";
+                                        Convert.ToDateTime(r["Стойност"]).ToString(this.table.Locale) + "' ";
                                 else
                                     filter += " AND [" + r["Колона"].ToString() + "] " + r["Оператор"].ToString() + " '" +
-                                        r["Стойност"].ToString() + "'";
+                                        Convert.ToDateTime(r["Стойност"]).ToString(this.table.Locale) + "'";
                             }
                         }
                         else
                         {
                             if (filter == String.Empty)
                                 filter = "[" + r["Колона"].ToString() + "] " + r["Оператор"].ToString() + " '" +
-                                    r["Стойност"].ToString() + "' ";
+                                    Convert.ToString(Convert.ChangeType(r["Стойност"], this.table.Columns[r["Колона"].ToString()].DataType), this.table.Locale).Replace("'", "''") + "' ";
                             else
                                 filter += " AND [" + r["Колона"].ToString() + "] " + r["Оператор"].ToString() + " '" +
-                                    r["Стойност"].ToString() + "'";
+                                    Convert.ToString(Convert.ChangeType(r["Стойност"], this.table.Columns[r["Колона"].ToString()].DataType), this.table.Locale).Replace("'", "''") + "'";
                         }
 
                 // The report cut-off date is applied only when no "=" date condition was given.
                 if (this.table.Columns.Contains("Дата") && !find)
                 {
-                    append = "[Дата] < '" + frmReportSet.date.AddDays(1).ToString() + "' ";
+                    append = "[Дата] < '" + frmReportSet.date.AddDays(1).ToString(this.table.Locale) + "' ";
                     if (filter == String.Empty)
                         filter = append;
                     else
@@ -322,6 +324,9 @@ namespace Sklad_h
             // dgData
             // 
             this.dgData.AllowUserToAddRows = false;
+            // Mono adds a column of its own for every field once a column is added to the bound grid,
+            // so the columns rebuilt by position would not match the table (nor the visibility bits).
+            this.dgData.AutoGenerateColumns = false;
             this.dgData.AllowUserToDeleteRows = false;
             dataGridViewCellStyle1.BackColor = Color.AliceBlue;
             this.dgData.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;

@@ -64,6 +64,9 @@ namespace Sklad_h
             // dgData
             // 
             this.dgData.AllowUserToAddRows = false;
+            // Mono binds columns only by the DataPropertyName they have when added, and adds a column
+            // of its own for every other field, so the three columns come bound and none is added.
+            this.dgData.AutoGenerateColumns = false;
             this.dgData.AllowUserToDeleteRows = false;
             this.dgData.AllowUserToResizeColumns = false;
             this.dgData.AllowUserToResizeRows = false;
@@ -88,12 +91,14 @@ namespace Sklad_h
             // Column1
             // 
             this.Column1.FillWeight = 83.75635F;
+            this.Column1.DataPropertyName = "Колона";
             this.Column1.HeaderText = "Колона";
             this.Column1.Name = "Column1";
             // 
             // Column2
             // 
             this.Column2.FillWeight = 61.17256F;
+            this.Column2.DataPropertyName = "Оператор";
             this.Column2.HeaderText = "Оператор";
             this.Column2.Items.AddRange(new object[] {
             "<",
@@ -108,6 +113,7 @@ namespace Sklad_h
             // Column3
             // 
             this.Column3.FillWeight = 155.0711F;
+            this.Column3.DataPropertyName = "Стойност";
             this.Column3.HeaderText = "Стойност";
             this.Column3.Name = "Column3";
             // 
@@ -159,6 +165,8 @@ namespace Sklad_h
             this.dtDate.Name = "dtDate";
             this.dtDate.Size = new System.Drawing.Size(139, 20);
             this.dtDate.TabIndex = 19;
+            // Mono draws no day numbers in the drop-down calendar at the default 8.25 pt (see frmCalendar).
+            this.dtDate.CalendarFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             // 
             // frmReportSet
             // 

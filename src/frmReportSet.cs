@@ -17,6 +17,17 @@ namespace Sklad_h
         {
             InitializeComponent();
             this.data = data;
+            // Under Mono the editing control that EditOnEnter lays over the cell takes the second
+            // click, so the grid sees no double click: the control passes its own on, its edit
+            // ended first (else its text would be committed over the day picked).
+            dgData.ControlAdded += delegate(object s, ControlEventArgs c)
+            {
+                c.Control.MouseDoubleClick += delegate(object o, MouseEventArgs m)
+                {
+                    dgData.EndEdit();
+                    dgData_CellMouseDoubleClick(dgData, new DataGridViewCellMouseEventArgs(dgData.CurrentCell.ColumnIndex, dgData.CurrentCell.RowIndex, m.X, m.Y, m));
+                };
+            };
         }
 
         /// <summary>
@@ -79,6 +90,9 @@ namespace Sklad_h
         }
         private void dgData_DataSourceChanged(object sender, EventArgs e)
         {
+            // Under Mono the current cell outlives the rows that Columns.Clear drops, and leaving it
+            // then throws ArgumentOutOfRangeException; so it is left first.
+            dgData.CurrentCell = null;
             dgData.Columns.Clear();
             dgData.Columns.AddRange(new DataGridViewColumn[] { Column1, Column2, Column3 });
             // Grid columns are bound by position: index 0 to Колона, 1 to Оператор, 2 to Стойност.

@@ -55,6 +55,9 @@ namespace Sklad_h
                 if (cell.Visible && cell.FormattedValue != null && cell.FormattedValue.ToString().ToLower().Contains(text))
                 {
                     dgData.CurrentCell = cell;
+                    // Under Mono the main grid takes the keyboard when the cell it was editing is
+                    // left, so Enter would go to the grid; the search window takes it back.
+                    txtSearch.Focus();
                     btnFind.Text = "Следващ";
                     return;
                 }
