@@ -1024,6 +1024,9 @@ namespace Sklad_h {
 		private void Button_MouseUp(object sender, MouseEventArgs e)
 		{
 			PictureBox btn = (PictureBox)sender;
+			// Mono closes the form on Cancel's click at once and takes the disposed button's image,
+			// before this MouseUp arrives.
+			if (btn.IsDisposed) return;
 			btn.Size = btn.Image.Size;
 			btn.SizeMode = PictureBoxSizeMode.AutoSize;
 		}
@@ -1139,7 +1142,8 @@ namespace Sklad_h {
 				}
 			}
 			lblTotal.Text = lblTotal.Text.Substring(0, 11) + str + ' ' + currency;
-			lblCount.Text = lblCount.Text.Substring(0, 11) + table.Rows.Count.ToString();
+			// Select() leaves out the deleted lines that Rows still holds.
+			lblCount.Text = lblCount.Text.Substring(0, 11) + table.Select().Length.ToString();
 		}
 
 		private void UpdateTables()
@@ -1155,6 +1159,9 @@ namespace Sklad_h {
 			string Part2 = null, DocType = null;
 			float BalanceDolj, Balance;
 
+			// Lines deleted since the last AcceptChanges (a combo change, Print, Open) stay in
+			// Rows as deleted rows, which cannot be read: committing drops them.
+			table.AcceptChanges();
 			int i, n;
 			int count = table.Rows.Count;
 			int sign = 1;
@@ -1440,6 +1447,9 @@ namespace Sklad_h {
 		}
 
 		private void newToolStripButton_Click(object sender, EventArgs e) {
+			// Mono leaves the grid's current cell detached when its rows are cleared, and then
+			// neither moves nor edits it: the grid leaves the cell first.
+			dgData.CurrentCell = null;
 			table.Clear();
 			UpdateStatus();
 			int j = (index == TableType.Prodajba) ? 0 : 1;

@@ -86,7 +86,9 @@ namespace Sklad_h.Tests
             try
             {
                 // Without organisations, partners and staff the Forms menu refuses.
-                Assert.Contains("поне по 1 запис", App.Messages().Concat(new[] { Open(main, "Доставка") == null ? "" : "opened" }).First());
+                List<string> refusal = App.Messages();
+                Assert.Null(Open(main, "Доставка"));
+                Assert.Contains("поне по 1 запис", refusal.Single());
                 data d = Fill(main);
                 string[] captions = { "Стокова разписка", "Стокова разписка", "Фискален бон", "Стокова разписка", "Фактура" };
                 string[] first = { "О1", "О1", "О1", "П1", "П1" };
@@ -112,8 +114,6 @@ namespace Sklad_h.Tests
                         Assert.Equal(": Друга", res[2].Text);
                         Assert.Equal(new[] { "Петър Георгиев" }, ((ComboBox)App.Get(op, "cbMaker")).Items.Cast<string>().ToArray());
                         Assert.Equal(0, Convert.ToInt32(frmOperation.table.Columns["ДДС %"].DefaultValue));
-                        d.Tables["Персонал"].Rows[1].Delete();
-                        d.Tables["Стопански организации"].Rows[1].Delete();
                     }
                     Press(op, "pbCancel");
                 }
@@ -196,6 +196,252 @@ namespace Sklad_h.Tests
                 Assert.Equal(new object[] { "П1", "Покупка", "Стокова разписка", 21f, 21f, "в брой" }, d.Tables["Разчети"].Rows.Cast<DataRow>().Single().ItemArray.Skip(1).Take(6).ToArray());
                 Assert.Equal(new object[] { 0f, "П1", "О1", 0f, 21f, -21f }, d.Tables["Каса"].Rows.Cast<DataRow>().Single().ItemArray.Skip(1).Take(6).ToArray());
                 Assert.Equal(0, d.Tables["Покупка TID"].Rows.Count);
+            }
+            finally { Close(main); }
+        }
+
+        [Fact]
+        public void OK_PostsAnInvoice_IntoStockSalesRealisationsInvoicesProfitSettlementsAndCash()
+        {
+            frmMain main = App.Start();
+            data d = Fill(main);
+            try
+            {
+                Line(d, "Фактура", 3800, 3);
+                Line(d, "Фактура", 3900, 1);
+                frmOperation op = Open(main, "Фактура");
+                Press(op, "pbOK");
+                Assert.Equal(new object[] { 3f, 1f }, d.Tables["Стоки"].Rows.Cast<DataRow>().Select(r => r["Разход"]).ToArray());
+                Assert.Equal(new object[] { "Фактура", 3800L, "О1", 3f, 2f, 4f }, d.Tables["Продажби"].Rows[0].ItemArray.Skip(1).Take(6).Select(Round).ToArray());
+                Assert.Equal(new object[] { "Фактура", 3800L, "П1", "О1", 3f, 2f, 4f }, d.Tables["Реализации"].Rows[0].ItemArray.Skip(1).Take(7).Select(Round).ToArray());
+                Assert.Equal(new object[] { "Фактура", 3900L, "П1", "О1", "Мария Иванова", 5f, 1f, 8f, 8f }, d.Tables["Фактури"].Rows[1].ItemArray.Skip(1).Take(9).Select(Round).ToArray());
+                // Each line's profit: quantity times (price - delivery price).
+                Assert.Equal(new object[] { 6f, 3f }, d.Tables["Печалби/Загуби"].Rows.Cast<DataRow>().Select(r => Round(r["Баланс"])).ToArray());
+                Assert.Equal(new object[] { "П1", "Фактура", "Фактура", 20f, 20f }, d.Tables["Разчети"].Rows[0].ItemArray.Skip(1).Take(5).Select(Round).ToArray());
+                Assert.Equal(new object[] { 0f, "П1", "О1", 20f, 0f, 20f }, d.Tables["Каса"].Rows[0].ItemArray.Skip(1).Take(6).Select(Round).ToArray());
+            }
+            finally { Close(main); }
+        }
+
+        static object Round(object v)
+        {
+            return v is float ? (float)Math.Round((float)v, 2) : v;
+        }
+
+        [Fact]
+        public void OK_AutoSaveSavesAfterEveryNthDocument()
+        {
+            frmMain main = App.Start();
+            data d = Fill(main);
+            App.Click(main, "mnuFileSave_Click");
+            frmMain.settings.autoSave = 2;
+            try
+            {
+                Line(d, "Продажба", 3800, 1);
+                Press(Open(main, "Продажба"), "pbOK");
+                Assert.NotNull(d.GetChanges());
+                Line(d, "Продажба", 3800, 1);
+                Press(Open(main, "Продажба"), "pbOK");
+                Assert.Null(d.GetChanges());
+                Assert.Equal(2, d.Tables["Продажби"].Rows.Count);
+            }
+            finally { Close(main); }
+        }
+
+        // Answers the next file dialog with a file name.
+        static void FileDialog(string button, string name)
+        {
+            App.Modal(f =>
+            {
+                f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = name;
+                f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+            });
+        }
+
+        [Fact]
+        public void SaveAndOpen_ADocumentFile_AlsoARealisationIntoADelivery()
+        {
+            frmMain main = App.Start();
+            data d = Fill(main);
+            string name = App.Dir + "doc.rlz";
+            File.Delete(name);
+            try
+            {
+                Line(d, "Реализация", 3800, 3);
+                frmOperation op = Open(main, "Реализация");
+                FileDialog("Save", name);
+                App.Click(op, "saveToolStripButton_Click");
+                App.Click(op, "newToolStripButton_Click");
+                Assert.Equal(0, frmOperation.table.Rows.Count);
+                FileDialog("Open", name);
+                App.Click(op, "openToolStripButton_Click");
+                DataRow line = frmOperation.table.Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { 3800L, "Мляко", 3f }, new[] { line["Баркод"], line["Название"], line["Прод кол"] });
+                Assert.Equal(" Артикули: 1", Text(op, "lblCount"));
+                Press(op, "pbCancel");
+
+                op = Open(main, "Доставка");
+                FileDialog("Open", name);
+                App.Click(op, "openToolStripButton_Click");
+                line = frmOperation.table.Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { 3800L, 3f, 20f }, new[] { line["Баркод"], line["Дост кол"], line["ДДС %"] });
+                Assert.Equal(4 / 1.2, (float)line["Ед цена"], 4);
+                Press(op, "pbOK");
+                Assert.Equal(3f, d.Tables["Доставки"].Rows[0]["Кол"]);
+            }
+            finally { Close(main); }
+        }
+
+        [Fact]
+        public void New_Caption_Original_AndHiddenColumnsKeptInTheSettings()
+        {
+            frmMain main = App.Start();
+            data d = Fill(main);
+            try
+            {
+                Line(d, "Доставка", 3800, 1, 2);
+                frmOperation op = Open(main, "Доставка");
+                App.Click(op, "newToolStripButton_Click");
+                Assert.Equal(0, frmOperation.table.Rows.Count);
+                Assert.Equal(" Артикули: 0", Text(op, "lblCount"));
+
+                App.Modal(f =>
+                {
+                    met.Add(f);
+                    ((TextBox)App.Get(f, "txtCaption")).Text = "Разписка 15";
+                    App.Click(f, "Button_Click", App.Get(f, "pbOK"));
+                });
+                App.Click(op, "lblCaption_Click");
+                Assert.Equal("Разписка 15", Text(op, "lblCaption"));
+
+                App.Click(op, "lblOriginal_Click");
+                Assert.Equal("копие", Text(op, "lblOriginal"));
+                App.Click(op, "lblOriginal_Click");
+                Assert.Equal("оригинал", Text(op, "lblOriginal"));
+
+                DataGridView g = (DataGridView)App.Get(op, "dgData");
+                App.Modal(f =>
+                {
+                    ((CheckedListBox)App.Get(f, "clbColumns")).SetItemChecked(3, false);
+                    App.Click(f, "Button_Click", App.Get(f, "pbOK"));
+                });
+                App.Call(op, "dgData_ColumnHeaderMouseClick", g, new DataGridViewCellMouseEventArgs(3, -1, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
+                Assert.False(g.Columns[3].Visible);
+                Assert.False(frmMain.settings.status[(int)TableType.Dostavka][3]);
+                Press(op, "pbCancel");
+                // The next document of the kind opens without it.
+                g = (DataGridView)App.Get(Open(main, "Доставка"), "dgData");
+                Assert.Equal(new[] { true, false }, new[] { g.Columns[2].Visible, g.Columns[3].Visible });
+                Press(frmMain.OperationForm, "pbCancel");
+            }
+            finally { Close(main); }
+        }
+
+        [Fact]
+        public void CancelAndTheWindowsClose_GiveTheMainGridBackItsEditableState()
+        {
+            frmMain main = App.Start();
+            Fill(main);
+            try
+            {
+                bool[] readOnly = main.dgData.Columns.Cast<DataGridViewColumn>().Select(c => c.ReadOnly).ToArray();
+                Assert.Contains(true, readOnly);
+                frmOperation op = Open(main, "Продажба");
+                Assert.True(main.dgData.ReadOnly);
+                // A click on Cancel, with the mouse's press and release around it.
+                MouseEventArgs mouse = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+                App.Call(op, "Button_MouseDown", App.Get(op, "pbCancel"), mouse);
+                Press(op, "pbCancel");
+                App.Call(op, "Button_MouseUp", App.Get(op, "pbCancel"), mouse);
+                Assert.False(main.dgData.ReadOnly);
+                Assert.Null(frmMain.OperationForm);
+                op = Open(main, "Реализация");
+                op.Close();
+                Application.DoEvents();
+                Assert.False(op.Visible);
+                Assert.False(main.dgData.ReadOnly);
+                Assert.Equal(readOnly, main.dgData.Columns.Cast<DataGridViewColumn>().Select(c => c.ReadOnly).ToArray());
+                Assert.NotNull(Open(main, "Фактура"));
+            }
+            finally { Close(main); }
+        }
+
+        [Fact]
+        public void Averaging_AFinalPriceReplacesTheAverage_ProfitRowsFollowEachDocumentsLines()
+        {
+            frmMain main = App.Start();
+            data d = Fill(main);
+            try
+            {
+                // 5 at 3.50 + 20 % VAT = 4.20, sold from now on at the final price 6.00.
+                Line(d, "Доставка", 3800, 5, 3.5f, 6);
+                Press(Open(main, "Доставка"), "pbOK");
+                DataRow stock = d.Tables["Стоки"].Rows[0];
+                Assert.Equal(2.73f, stock["Дост цена"]);
+                Assert.Equal(6f, stock["Цена"]);
+                // The stock on hand is revalued at the average (10 at 4.00 and 5 at 6.00: 4.67), not at 6.00.
+                Assert.Equal(6.7, (float)d.Tables["Печалби/Загуби"].Rows[0]["Баланс"], 3);
+
+                // The next document's rows follow; a sale is measured against the averaged delivery
+                // price: 3 * (6.00 - 2.73).
+                Line(d, "Продажба", 3800, 3);
+                Press(Open(main, "Продажба"), "pbOK");
+                Assert.Equal(new object[] { "Доставка", 6.7f, "Продажба", 9.81f }, d.Tables["Печалби/Загуби"].Rows.Cast<DataRow>().SelectMany(r => new[] { r["Операция"], Round(r["Баланс"]) }).ToArray());
+            }
+            finally { Close(main); }
+        }
+
+        [Fact]
+        public void Cash_OpensWithTheLastBalanceAfterDroppingEmptyRows_OnlyWhenPaidInCash()
+        {
+            frmMain main = App.Start();
+            data d = Fill(main);
+            d.Tables["Каса"].Rows.Add(new object[] { null, 0f, "П1", "О1", 50f, 0f, 0f, DateTime.Now });
+            d.Tables["Каса"].Rows.Add(new object[] { null, 50f, "П1", "О1", 0f, 0f, 0f, DateTime.Now });
+            try
+            {
+                Line(d, "Продажба", 3800, 1);
+                Press(Open(main, "Продажба"), "pbOK");
+                Assert.Equal(2, d.Tables["Каса"].Rows.Count);
+                Assert.Equal(new object[] { 50f, "", "О1", 4f, 0f, 54f }, Last(d, "Каса").ItemArray.Skip(1).Take(6).ToArray());
+
+                Line(d, "Реализация", 3800, 1);
+                frmOperation op = Open(main, "Реализация");
+                ((ComboBox)App.Get(op, "cbPay")).SelectedIndex = 1;
+                Press(op, "pbOK");
+                Assert.Equal(2, d.Tables["Каса"].Rows.Count);
+                Assert.Equal("по банков път", Last(d, "Разчети")["Вид на плащане"]);
+            }
+            finally { Close(main); }
+        }
+
+        [Fact]
+        public void OK_ARepeatedBarcodeKeepsTheLineWithTheLargerQuantity_ADeletedLineIsNeitherCountedNorPosted()
+        {
+            frmMain main = App.Start();
+            data d = Fill(main);
+            try
+            {
+                Line(d, "Продажба", 3800, 3);
+                Line(d, "Продажба", 3800, 5);
+                Line(d, "Продажба", 3900, 1);
+                Press(Open(main, "Продажба"), "pbOK");
+                Assert.Equal(new object[] { 3800L, 5f, 3900L, 1f }, d.Tables["Продажби"].Rows.Cast<DataRow>().SelectMany(r => new[] { r["Баркод"], r["Кол"] }).ToArray());
+                Assert.Equal(5f, d.Tables["Стоки"].Rows[0]["Разход"]);
+
+                // Choosing the partner commits the lines; one deleted in the grid afterwards stays in the table as deleted.
+                Line(d, "Доставка", 3800, 1, 2);
+                Line(d, "Доставка", 3900, 1, 2);
+                frmOperation op = Open(main, "Доставка");
+                DataGridView g = (DataGridView)App.Get(op, "dgData");
+                g.CurrentCell = g[1, 1];
+                g.Rows[1].Selected = true;
+                App.Call(g, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Delete));
+                // What the grid raises after the Delete key (Mono's grid does not).
+                App.Call(op, "dgData_UserDeletedRow", g, new DataGridViewRowEventArgs(g.Rows[0]));
+                Assert.Equal(" Артикули: 1", Text(op, "lblCount"));
+                Press(op, "pbOK");
+                Assert.Equal(3800L, d.Tables["Доставки"].Rows.Cast<DataRow>().Single()["Баркод"]);
             }
             finally { Close(main); }
         }
