@@ -34,6 +34,7 @@ namespace Sklad_h
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             if (e.KeyData == Keys.Enter && !StandardEnter) return MoveToNextCell();
+            if (e.KeyData == Keys.Delete && mono && AllowUserToDeleteRows) return DeleteRows();
             try { return base.ProcessDataGridViewKey(e); }
             catch (Exception ex) when (mono) { return Failed(ex); }
         }
@@ -88,7 +89,9 @@ namespace Sklad_h
                 else if (row >= 0 && rowIndex != row)
                 {
                     DropSecondRow(cm);
-                    if (!EndEdit()) return false;
+                    // When the list clears its items (rowIndex -1) an edit that cannot be committed
+                    // is cancelled: a refusal kept the current cell in a row taken out of the grid.
+                    if (!EndEdit() && (rowIndex >= 0 || !CancelEdit())) return false;
                     // An untouched new item stays the last row, as in .NET.
                     if (added != null && !edited && rowIndex >= NewRowIndex) return false;
                     if (rowIndex >= 0)
@@ -149,6 +152,24 @@ namespace Sklad_h
             try { added.CancelEdit(); }
             finally { busy = drop = false; }
             added = null;
+        }
+
+        // Mono's Delete key raises neither UserDeletingRow nor UserDeletedRow: as in .NET, each
+        // selected row may be kept by UserDeletingRow, else its item is removed.
+        private bool DeleteRows()
+        {
+            DataGridViewRow[] rows = new DataGridViewRow[SelectedRows.Count];
+            SelectedRows.CopyTo(rows, 0);
+            foreach (DataGridViewRow row in rows)
+            {
+                if (row.IsNewRow) continue;
+                DataGridViewRowCancelEventArgs args = new DataGridViewRowCancelEventArgs(row);
+                OnUserDeletingRow(args);
+                if (args.Cancel) continue;
+                Rows.RemoveAt(row.Index);
+                OnUserDeletedRow(new DataGridViewRowEventArgs(row));
+            }
+            return true;
         }
 
         // Raises DataError for an error of committing, as .NET does; false as the grid refused.

@@ -1447,9 +1447,6 @@ namespace Sklad_h {
 		}
 
 		private void newToolStripButton_Click(object sender, EventArgs e) {
-			// Mono leaves the grid's current cell detached when its rows are cleared, and then
-			// neither moves nor edits it: the grid leaves the cell first.
-			dgData.CurrentCell = null;
 			table.Clear();
 			UpdateStatus();
 			int j = (index == TableType.Prodajba) ? 0 : 1;
@@ -1459,7 +1456,10 @@ namespace Sklad_h {
 
 		private void helpToolStripButton_Click(object sender, EventArgs e) {
 			string helpname = frmMain.settings.appPath + "Sklad2006.chm";
-			if (File.Exists(helpname))
+			// Mono's ShowHelp with a navigator starts no viewer: only ShowHelp(Control, string) does.
+			if (File.Exists(helpname) && Type.GetType("Mono.Runtime") != null)
+				Help.ShowHelp(this, helpname);
+			else if (File.Exists(helpname))
 				Help.ShowHelp(this, helpname, HelpNavigator.KeywordIndex, "доставки");
 			else
 				MessageBox.Show("Липсващ помощен файл...", "Скл@д 2006 - грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Sklad_h;
@@ -93,6 +94,92 @@ namespace Sklad_h.Tests
                 Type(g, "", Keys.Enter);
                 Assert.Contains("Колона 'Партньор ID' не може да съдържа празна стойност", g.Rows[0].ErrorText);
                 Assert.Equal("P1", App.Data(main).Tables["Партньори"].Rows[0][0]);
+            }
+            finally { App.Close(main); }
+        }
+
+        // A document opened from the Forms menu (after the rows it needs), with lines of 2 pieces each.
+        static frmOperation Document(frmMain main, string document, params long[] barcodes)
+        {
+            data d = App.Data(main);
+            d.Tables["Стопански организации"].Rows.Add(new object[] { "О1", "123", "BG123", "Фирма", "София", "ул. 1", "02", "", true });
+            d.Tables["Партньорски групи"].Rows.Add("Г1", 10f, 0f, 0f, 0f, 0f);
+            d.Tables["Партньори"].Rows.Add(new object[] { "П1", "456", 456L, "Партньор", "Пловдив", "ул. 2", "032", "", "", 4000, "", "Г1" });
+            d.Tables["Персонал"].Rows.Add(new object[] { null, "С1", "Иван", "", "Петров", 0L, "", "", DateTime.Today, "", "О1" });
+            d.Tables["МОЛ"].Rows.Add(new object[] { null, "М1", "Мария", "", "Иванова", "", "П1" });
+            d.Tables["Стоки"].Rows.Add(new object[] { null, 3800L, "Мляко", "Храни", "1", "", 10f, 0f, 0f, null, new DateTime(2026, 1, 5), 2f, 4f, 0f });
+            d.Tables["Стоки"].Rows.Add(new object[] { null, 3900L, "Сирене", "Храни", "1", "", 4f, 0f, 0f, null, new DateTime(2026, 1, 5), 5f, 8f, 0f });
+            DataTable t = d.Tables[document + " TID"];
+            foreach (long barcode in barcodes)
+            {
+                DataRow r = t.NewRow();
+                r["Баркод"] = barcode;
+                r[t.Columns.Contains("Дост кол") ? "Дост кол" : "Прод кол"] = 2f;
+                t.Rows.Add(r);
+            }
+            ToolStripItemCollection items = ((ToolStripMenuItem)App.Get(main, "mnuEditForms")).DropDownItems;
+            App.Click(main, "mnuForms_Click", items.Cast<ToolStripItem>().First(i => i.Text == document));
+            Application.DoEvents();
+            return frmMain.OperationForm;
+        }
+
+        static void FileDialog(string button, string name)
+        {
+            App.Modal(f =>
+            {
+                f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = name;
+                f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+            });
+        }
+
+        [Fact]
+        public void Document_OpenedFromAFile_TheCurrentCellMovesAndEdits()
+        {
+            frmMain main = App.Start();
+            string name = App.Dir + "grid.dst";
+            try
+            {
+                frmOperation op = Document(main, "Доставка", 3800);
+                DataGridView g = op.Controls.Find("dgData", true).OfType<DataGridView>().Single();
+                File.Delete(name);
+                FileDialog("Save", name);
+                App.Click(op, "saveToolStripButton_Click");
+                FileDialog("Open", name);
+                App.Click(op, "openToolStripButton_Click");
+                Application.DoEvents();
+                Assert.Same(g, g.CurrentCell.DataGridView);
+                g.CurrentCell = g["Дост кол", 0];
+                g.BeginEdit(true);
+                Assert.Equal("2", g.EditingControl.Text);
+                Assert.All(g.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("", r.ErrorText));
+                App.Click(op, "Button_Click", App.Get(op, "pbCancel"));
+            }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
+        public void Document_DeleteKey_RaisesTheDeletingEvents_TheStatusAndOKFollow()
+        {
+            frmMain main = App.Start();
+            try
+            {
+                frmOperation op = Document(main, "Продажба", 3800, 3900);
+                DataGridView g = op.Controls.Find("dgData", true).OfType<DataGridView>().Single();
+                int deleting = 0;
+                g.UserDeletingRow += (s, e) => e.Cancel = deleting++ == 0;
+                g.CurrentCell = g[1, 1];
+                g.Rows[1].Selected = true;
+                App.Call(g, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Delete));
+                Assert.Equal(2, frmOperation.table.Select().Length);
+                g.Rows[1].Selected = true;
+                App.Call(g, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Delete));
+                Assert.Equal(" Артикули: 1", ((ToolStripItem)App.Get(op, "lblCount")).Text);
+                // The current line went: the grid moves on to another row.
+                g.CurrentCell = g["Баркод", 0];
+                Assert.Equal("3800", g.EditingControl.Text);
+                Assert.All(g.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("", r.ErrorText));
+                App.Click(op, "Button_Click", App.Get(op, "pbOK"));
+                Assert.Equal(8f, App.Data(main).Tables["Каса"].Rows[0]["Приход"]);
             }
             finally { App.Close(main); }
         }

@@ -437,8 +437,6 @@ namespace Sklad_h.Tests
                 g.CurrentCell = g[1, 1];
                 g.Rows[1].Selected = true;
                 App.Call(g, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Delete));
-                // What the grid raises after the Delete key (Mono's grid does not).
-                App.Call(op, "dgData_UserDeletedRow", g, new DataGridViewRowEventArgs(g.Rows[0]));
                 Assert.Equal(" Артикули: 1", Text(op, "lblCount"));
                 Press(op, "pbOK");
                 Assert.Equal(3800L, d.Tables["Доставки"].Rows.Cast<DataRow>().Single()["Баркод"]);
