@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -183,8 +185,46 @@ namespace Sklad_h
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            if (mono && AllowUserToOrderColumns)
+            {
+                HitTestInfo hit = HitTest(e.X, e.Y);
+                dragged = hit.Type == DataGridViewHitTestType.ColumnHeader ? Columns[hit.ColumnIndex] : null;
+            }
             try { base.OnMouseDown(e); }
             catch (Exception ex) when (mono) { Failed(ex); }
+        }
+
+        // Mono has no column dragging (a header let go sorts instead), and its DisplayIndex setter
+        // renumbers the columns at once, so a column cannot go before one of the same index: the
+        // header pressed moves to the place of the one it is let go on, numbered once. Mono
+        // raises the click, which sorts, before the mouse-up.
+        private DataGridViewColumn dragged;
+
+        private int DropColumn(MouseEventArgs e)
+        {
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            return dragged != null && hit.Type == DataGridViewHitTestType.ColumnHeader && hit.ColumnIndex != dragged.Index ? hit.ColumnIndex : -1;
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            if (DropColumn(e) < 0) base.OnMouseClick(e);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            int target = DropColumn(e);
+            DataGridViewColumn col = dragged;
+            dragged = null;
+            if (target < 0) return;
+            List<DataGridViewColumn> order = Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).ToList();
+            order.Remove(col);
+            order.Insert(Columns[target].DisplayIndex, col);
+            PropertyInfo index = typeof(DataGridViewColumn).GetProperty("DisplayIndexInternal", BindingFlags.Instance | BindingFlags.NonPublic);
+            for (int i = 0; i < order.Count; i++) index.SetValue(order[i], i, null);
+            typeof(DataGridViewColumnCollection).GetMethod("RegenerateSortedList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Columns, null);
+            Invalidate();
         }
 
         // Mono hands the double click on a cell being edited to the editing control alone.

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -181,6 +182,25 @@ namespace Sklad_h.Tests
                 App.Click(op, "Button_Click", App.Get(op, "pbOK"));
                 Assert.Equal(8f, App.Data(main).Tables["Каса"].Rows[0]["Приход"]);
             }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
+        public void Stoki_HeaderDraggedOntoAnother_TheOrderComesBackAtTheNextStart()
+        {
+            frmMain main = App.Start();
+            DataGridView g = main.dgData;
+            string third = g.Columns[2].Name;
+            Point from = g.GetCellDisplayRectangle(2, -1, true).Location + new Size(5, 5), to = g.GetCellDisplayRectangle(0, -1, true).Location + new Size(5, 5);
+            App.Call(g, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, from.X, from.Y, 0));
+            App.Call(g, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, to.X, to.Y, 0));
+            // Mono raises the click before the mouse-up: a click here would sort.
+            App.Call(g, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, to.X, to.Y, 0));
+            App.Call(g, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, to.X, to.Y, 0));
+            Assert.Null(g.SortedColumn);
+            App.Close(main, DialogResult.No);
+            main = App.Start(false);
+            try { Assert.Equal(third, main.dgData.Columns[0].Name); }
             finally { App.Close(main); }
         }
     }
