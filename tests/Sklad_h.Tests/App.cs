@@ -34,12 +34,39 @@ namespace Sklad_h.Tests
             return main;
         }
 
+        // Dialogs the program leaves undisposed; under Mono their finalizers fail when the test domain
+        // unloads (the runner then ends with no summary), so those met are disposed on Close.
+        public static readonly List<Form> Met = new List<Form>();
+
         /// <summary>Closes the main window the way the user does, answering the save question.</summary>
         public static void Close(frmMain main, DialogResult answer = DialogResult.No)
         {
+            Met.ForEach(f => f.Dispose());
+            Met.Clear();
             Modal(f => f.DialogResult = answer);
             main.Close();
             Application.DoEvents();
+        }
+
+        /// <summary>Opens a document from the Forms menu, as F2..F6 do.</summary>
+        public static frmOperation Open(frmMain main, string document)
+        {
+            foreach (ToolStripItem item in ((ToolStripMenuItem)Get(main, "mnuEditForms")).DropDownItems)
+                if (item.Text == document) Click(main, "mnuForms_Click", item);
+            Application.DoEvents();
+            return frmMain.OperationForm;
+        }
+
+        /// <summary>Answers the next file dialog with a file name and the button.</summary>
+        public static void FileDialog(string button, string name)
+        {
+            Modal(f =>
+            {
+                foreach (Control c in f.Controls)
+                    if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle != ComboBoxStyle.DropDownList) c.Text = name;
+                foreach (Control c in f.Controls)
+                    if (c is Button && c.Text == button) { ((Button)c).PerformClick(); break; }
+            });
         }
 
         public static data Data(Form form) { return (data)Get(form, "data"); }

@@ -118,19 +118,7 @@ namespace Sklad_h.Tests
                 r[t.Columns.Contains("Дост кол") ? "Дост кол" : "Прод кол"] = 2f;
                 t.Rows.Add(r);
             }
-            ToolStripItemCollection items = ((ToolStripMenuItem)App.Get(main, "mnuEditForms")).DropDownItems;
-            App.Click(main, "mnuForms_Click", items.Cast<ToolStripItem>().First(i => i.Text == document));
-            Application.DoEvents();
-            return frmMain.OperationForm;
-        }
-
-        static void FileDialog(string button, string name)
-        {
-            App.Modal(f =>
-            {
-                f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = name;
-                f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
-            });
+            return App.Open(main, document);
         }
 
         [Fact]
@@ -143,9 +131,9 @@ namespace Sklad_h.Tests
                 frmOperation op = Document(main, "Доставка", 3800);
                 DataGridView g = op.Controls.Find("dgData", true).OfType<DataGridView>().Single();
                 File.Delete(name);
-                FileDialog("Save", name);
+                App.FileDialog("Save", name);
                 App.Click(op, "saveToolStripButton_Click");
-                FileDialog("Open", name);
+                App.FileDialog("Open", name);
                 App.Click(op, "openToolStripButton_Click");
                 Application.DoEvents();
                 Assert.Same(g, g.CurrentCell.DataGridView);

@@ -141,11 +141,7 @@ namespace Sklad_h.Tests
                 {
                     dlg.FilterIndex = filter;
                     File.Delete(App.Dir + "export" + filter + ".xml");
-                    App.Modal(f =>
-                    {
-                        f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = App.Dir + "export" + filter + ".xml";
-                        f.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-                    });
+                    App.FileDialog("Save", App.Dir + "export" + filter + ".xml");
                     App.Click(main, "mnuFileExport_Click");
                 }
                 Assert.Contains("<Название>Мляко</Название>", File.ReadAllText(App.Dir + "export1.xml"));

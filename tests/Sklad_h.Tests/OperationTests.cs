@@ -38,15 +38,6 @@ namespace Sklad_h.Tests
             t.Rows.Add(r);
         }
 
-        // Opens a document from the Forms menu, as F2..F6 do.
-        static frmOperation Open(frmMain main, string document)
-        {
-            ToolStripItemCollection items = ((ToolStripMenuItem)App.Get(main, "mnuEditForms")).DropDownItems;
-            App.Click(main, "mnuForms_Click", items.Cast<ToolStripItem>().First(i => i.Text == document));
-            Application.DoEvents();
-            return frmMain.OperationForm;
-        }
-
         static void Press(frmOperation op, string button)
         {
             App.Click(op, "Button_Click", App.Get(op, button));
@@ -69,16 +60,6 @@ namespace Sklad_h.Tests
             return d.Tables[table].Rows[d.Tables[table].Rows.Count - 1];
         }
 
-        // The dialogs the form leaves undisposed; under Mono their finalizers fail when the test domain unloads.
-        static readonly List<Form> met = new List<Form>();
-
-        static void Close(frmMain main)
-        {
-            met.ForEach(f => f.Dispose());
-            met.Clear();
-            App.Close(main);
-        }
-
         [Fact]
         public void Open_EachDocumentWithItsCaptionAndPartners_TheCombosFillLabelsAndStaff()
         {
@@ -87,7 +68,7 @@ namespace Sklad_h.Tests
             {
                 // Without organisations, partners and staff the Forms menu refuses.
                 List<string> refusal = App.Messages();
-                Assert.Null(Open(main, "Доставка"));
+                Assert.Null(App.Open(main, "Доставка"));
                 Assert.Contains("поне по 1 запис", refusal.Single());
                 data d = Fill(main);
                 string[] captions = { "Стокова разписка", "Стокова разписка", "Фискален бон", "Стокова разписка", "Фактура" };
@@ -95,7 +76,7 @@ namespace Sklad_h.Tests
                 for (int i = 0; i < 5; i++)
                 {
                     string name = ((ToolStripMenuItem)App.Get(main, "mnuEditForms")).DropDownItems[i].Text;
-                    frmOperation op = Open(main, name);
+                    frmOperation op = App.Open(main, name);
                     Assert.Equal(name, op.Text);
                     Assert.Equal(captions[i], Text(op, "lblCaption"));
                     Assert.Equal(first[i], Text(op, "cb1"));
@@ -118,7 +99,7 @@ namespace Sklad_h.Tests
                     Press(op, "pbCancel");
                 }
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
 
         // Types into a cell of the document grid as the user does (the cell is entered in edit mode).
@@ -136,7 +117,7 @@ namespace Sklad_h.Tests
             Fill(main);
             try
             {
-                frmOperation op = Open(main, "Фактура");
+                frmOperation op = App.Open(main, "Фактура");
                 DataGridView g = (DataGridView)App.Get(op, "dgData");
                 foreach (string kol in new[] { "3", "2" })
                 {
@@ -156,7 +137,7 @@ namespace Sklad_h.Tests
                 Assert.Equal(" Сума без ДДС: " + Money(16.67), Text(op, "lblDostavka"));
                 Press(op, "pbCancel");
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
 
         [Fact]
@@ -167,7 +148,7 @@ namespace Sklad_h.Tests
             try
             {
                 Line(d, "Покупка", 3800, 5, 3.5f);
-                frmOperation op = Open(main, "Покупка");
+                frmOperation op = App.Open(main, "Покупка");
                 // 3.50 with 20 % VAT is 4.20; the group's 10 % markup makes 4.62.
                 Assert.Equal("Сума доставка: " + Money(21), Text(op, "lblDostavka"));
                 Press(op, "pbOK");
@@ -197,7 +178,7 @@ namespace Sklad_h.Tests
                 Assert.Equal(new object[] { 0f, "П1", "О1", 0f, 21f, -21f }, d.Tables["Каса"].Rows.Cast<DataRow>().Single().ItemArray.Skip(1).Take(6).ToArray());
                 Assert.Equal(0, d.Tables["Покупка TID"].Rows.Count);
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
 
         [Fact]
@@ -209,7 +190,7 @@ namespace Sklad_h.Tests
             {
                 Line(d, "Фактура", 3800, 3);
                 Line(d, "Фактура", 3900, 1);
-                frmOperation op = Open(main, "Фактура");
+                frmOperation op = App.Open(main, "Фактура");
                 Press(op, "pbOK");
                 Assert.Equal(new object[] { 3f, 1f }, d.Tables["Стоки"].Rows.Cast<DataRow>().Select(r => r["Разход"]).ToArray());
                 Assert.Equal(new object[] { "Фактура", 3800L, "О1", 3f, 2f, 4f }, d.Tables["Продажби"].Rows[0].ItemArray.Skip(1).Take(6).Select(Round).ToArray());
@@ -220,7 +201,7 @@ namespace Sklad_h.Tests
                 Assert.Equal(new object[] { "П1", "Фактура", "Фактура", 20f, 20f }, d.Tables["Разчети"].Rows[0].ItemArray.Skip(1).Take(5).Select(Round).ToArray());
                 Assert.Equal(new object[] { 0f, "П1", "О1", 20f, 0f, 20f }, d.Tables["Каса"].Rows[0].ItemArray.Skip(1).Take(6).Select(Round).ToArray());
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
 
         static object Round(object v)
@@ -238,24 +219,14 @@ namespace Sklad_h.Tests
             try
             {
                 Line(d, "Продажба", 3800, 1);
-                Press(Open(main, "Продажба"), "pbOK");
+                Press(App.Open(main, "Продажба"), "pbOK");
                 Assert.NotNull(d.GetChanges());
                 Line(d, "Продажба", 3800, 1);
-                Press(Open(main, "Продажба"), "pbOK");
+                Press(App.Open(main, "Продажба"), "pbOK");
                 Assert.Null(d.GetChanges());
                 Assert.Equal(2, d.Tables["Продажби"].Rows.Count);
             }
-            finally { Close(main); }
-        }
-
-        // Answers the next file dialog with a file name.
-        static void FileDialog(string button, string name)
-        {
-            App.Modal(f =>
-            {
-                f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = name;
-                f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
-            });
+            finally { App.Close(main); }
         }
 
         [Fact]
@@ -268,20 +239,20 @@ namespace Sklad_h.Tests
             try
             {
                 Line(d, "Реализация", 3800, 3);
-                frmOperation op = Open(main, "Реализация");
-                FileDialog("Save", name);
+                frmOperation op = App.Open(main, "Реализация");
+                App.FileDialog("Save", name);
                 App.Click(op, "saveToolStripButton_Click");
                 App.Click(op, "newToolStripButton_Click");
                 Assert.Equal(0, frmOperation.table.Rows.Count);
-                FileDialog("Open", name);
+                App.FileDialog("Open", name);
                 App.Click(op, "openToolStripButton_Click");
                 DataRow line = frmOperation.table.Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { 3800L, "Мляко", 3f }, new[] { line["Баркод"], line["Название"], line["Прод кол"] });
                 Assert.Equal(" Артикули: 1", Text(op, "lblCount"));
                 Press(op, "pbCancel");
 
-                op = Open(main, "Доставка");
-                FileDialog("Open", name);
+                op = App.Open(main, "Доставка");
+                App.FileDialog("Open", name);
                 App.Click(op, "openToolStripButton_Click");
                 line = frmOperation.table.Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { 3800L, 3f, 20f }, new[] { line["Баркод"], line["Дост кол"], line["ДДС %"] });
@@ -289,7 +260,7 @@ namespace Sklad_h.Tests
                 Press(op, "pbOK");
                 Assert.Equal(3f, d.Tables["Доставки"].Rows[0]["Кол"]);
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
 
         [Fact]
@@ -300,14 +271,14 @@ namespace Sklad_h.Tests
             try
             {
                 Line(d, "Доставка", 3800, 1, 2);
-                frmOperation op = Open(main, "Доставка");
+                frmOperation op = App.Open(main, "Доставка");
                 App.Click(op, "newToolStripButton_Click");
                 Assert.Equal(0, frmOperation.table.Rows.Count);
                 Assert.Equal(" Артикули: 0", Text(op, "lblCount"));
 
                 App.Modal(f =>
                 {
-                    met.Add(f);
+                    App.Met.Add(f);
                     ((TextBox)App.Get(f, "txtCaption")).Text = "Разписка 15";
                     App.Click(f, "Button_Click", App.Get(f, "pbOK"));
                 });
@@ -330,11 +301,11 @@ namespace Sklad_h.Tests
                 Assert.False(frmMain.settings.status[(int)TableType.Dostavka][3]);
                 Press(op, "pbCancel");
                 // The next document of the kind opens without it.
-                g = (DataGridView)App.Get(Open(main, "Доставка"), "dgData");
+                g = (DataGridView)App.Get(App.Open(main, "Доставка"), "dgData");
                 Assert.Equal(new[] { true, false }, new[] { g.Columns[2].Visible, g.Columns[3].Visible });
                 Press(frmMain.OperationForm, "pbCancel");
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
 
         [Fact]
@@ -346,7 +317,7 @@ namespace Sklad_h.Tests
             {
                 bool[] readOnly = main.dgData.Columns.Cast<DataGridViewColumn>().Select(c => c.ReadOnly).ToArray();
                 Assert.Contains(true, readOnly);
-                frmOperation op = Open(main, "Продажба");
+                frmOperation op = App.Open(main, "Продажба");
                 Assert.True(main.dgData.ReadOnly);
                 // A click on Cancel, with the mouse's press and release around it.
                 MouseEventArgs mouse = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
@@ -355,15 +326,15 @@ namespace Sklad_h.Tests
                 App.Call(op, "Button_MouseUp", App.Get(op, "pbCancel"), mouse);
                 Assert.False(main.dgData.ReadOnly);
                 Assert.Null(frmMain.OperationForm);
-                op = Open(main, "Реализация");
+                op = App.Open(main, "Реализация");
                 op.Close();
                 Application.DoEvents();
                 Assert.False(op.Visible);
                 Assert.False(main.dgData.ReadOnly);
                 Assert.Equal(readOnly, main.dgData.Columns.Cast<DataGridViewColumn>().Select(c => c.ReadOnly).ToArray());
-                Assert.NotNull(Open(main, "Фактура"));
+                Assert.NotNull(App.Open(main, "Фактура"));
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
 
         [Fact]
@@ -375,7 +346,7 @@ namespace Sklad_h.Tests
             {
                 // 5 at 3.50 + 20 % VAT = 4.20, sold from now on at the final price 6.00.
                 Line(d, "Доставка", 3800, 5, 3.5f, 6);
-                Press(Open(main, "Доставка"), "pbOK");
+                Press(App.Open(main, "Доставка"), "pbOK");
                 DataRow stock = d.Tables["Стоки"].Rows[0];
                 Assert.Equal(2.73f, stock["Дост цена"]);
                 Assert.Equal(6f, stock["Цена"]);
@@ -385,10 +356,10 @@ namespace Sklad_h.Tests
                 // The next document's rows follow; a sale is measured against the averaged delivery
                 // price: 3 * (6.00 - 2.73).
                 Line(d, "Продажба", 3800, 3);
-                Press(Open(main, "Продажба"), "pbOK");
+                Press(App.Open(main, "Продажба"), "pbOK");
                 Assert.Equal(new object[] { "Доставка", 6.7f, "Продажба", 9.81f }, d.Tables["Печалби/Загуби"].Rows.Cast<DataRow>().SelectMany(r => new[] { r["Операция"], Round(r["Баланс"]) }).ToArray());
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
 
         [Fact]
@@ -401,18 +372,18 @@ namespace Sklad_h.Tests
             try
             {
                 Line(d, "Продажба", 3800, 1);
-                Press(Open(main, "Продажба"), "pbOK");
+                Press(App.Open(main, "Продажба"), "pbOK");
                 Assert.Equal(2, d.Tables["Каса"].Rows.Count);
                 Assert.Equal(new object[] { 50f, "", "О1", 4f, 0f, 54f }, Last(d, "Каса").ItemArray.Skip(1).Take(6).ToArray());
 
                 Line(d, "Реализация", 3800, 1);
-                frmOperation op = Open(main, "Реализация");
+                frmOperation op = App.Open(main, "Реализация");
                 ((ComboBox)App.Get(op, "cbPay")).SelectedIndex = 1;
                 Press(op, "pbOK");
                 Assert.Equal(2, d.Tables["Каса"].Rows.Count);
                 Assert.Equal("по банков път", Last(d, "Разчети")["Вид на плащане"]);
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
 
         [Fact]
@@ -425,14 +396,14 @@ namespace Sklad_h.Tests
                 Line(d, "Продажба", 3800, 3);
                 Line(d, "Продажба", 3800, 5);
                 Line(d, "Продажба", 3900, 1);
-                Press(Open(main, "Продажба"), "pbOK");
+                Press(App.Open(main, "Продажба"), "pbOK");
                 Assert.Equal(new object[] { 3800L, 5f, 3900L, 1f }, d.Tables["Продажби"].Rows.Cast<DataRow>().SelectMany(r => new[] { r["Баркод"], r["Кол"] }).ToArray());
                 Assert.Equal(5f, d.Tables["Стоки"].Rows[0]["Разход"]);
 
                 // Choosing the partner commits the lines; one deleted in the grid afterwards stays in the table as deleted.
                 Line(d, "Доставка", 3800, 1, 2);
                 Line(d, "Доставка", 3900, 1, 2);
-                frmOperation op = Open(main, "Доставка");
+                frmOperation op = App.Open(main, "Доставка");
                 DataGridView g = (DataGridView)App.Get(op, "dgData");
                 g.CurrentCell = g[1, 1];
                 g.Rows[1].Selected = true;
@@ -441,7 +412,7 @@ namespace Sklad_h.Tests
                 Press(op, "pbOK");
                 Assert.Equal(3800L, d.Tables["Доставки"].Rows.Cast<DataRow>().Single()["Баркод"]);
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
     }
 }

@@ -18,20 +18,10 @@ namespace Sklad_h.Tests
             f.BeginInvoke(new MethodInvoker(() => App.Call(f, "Button_Click", App.Get(f, button), EventArgs.Empty)));
         }
 
-        // The menus leave their dialogs undisposed; under Mono their finalizers fail when the test domain unloads
-        // (the runner then ends with no summary), so the dialogs met are disposed here.
-        static readonly List<Form> met = new List<Form>();
-
+        // The menus leave their dialogs undisposed: App.Close disposes those met.
         static Action<Form> Met(Action<Form> step)
         {
-            return f => { met.Add(f); step(f); };
-        }
-
-        static void Close(frmMain main)
-        {
-            met.ForEach(f => f.Dispose());
-            met.Clear();
-            App.Close(main);
+            return f => { App.Met.Add(f); step(f); };
         }
 
         static void Set(object target, string field, object value)
@@ -75,7 +65,7 @@ namespace Sklad_h.Tests
                 Assert.Equal(20, april[29]);
                 Assert.Equal(20, april.Sum());
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
 
         [Fact]
@@ -124,7 +114,7 @@ namespace Sklad_h.Tests
                 Assert.Equal(new object[] { 100f, "П2", "О1", 0f, 30.5f, 69.5f }, kasa.Rows[1].ItemArray.Skip(1).Take(6).ToArray());
                 Assert.Equal(new DateTime(2026, 3, 9), ((DateTime)kasa.Rows[1]["Дата"]).Date);
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
 
         [Fact]
@@ -156,7 +146,7 @@ namespace Sklad_h.Tests
                 Assert.Equal(3, frmMain.settings.autoSave);
                 Assert.Equal(new object[] { font.Name, 11f, FontStyle.Bold, Color.Red.ToArgb() }, new object[] { cell().Font.Name, cell().Font.Size, cell().Font.Style, cell().ForeColor.ToArgb() });
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
 
             main = App.Start(false);
             try
@@ -164,7 +154,7 @@ namespace Sklad_h.Tests
                 Assert.Equal(3, frmMain.settings.autoSave);
                 Assert.Equal(new object[] { font.Name, 11f, FontStyle.Bold, Color.Red.ToArgb() }, new object[] { cell().Font.Name, cell().Font.Size, cell().Font.Style, cell().ForeColor.ToArgb() });
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
 
         [Fact]
@@ -182,7 +172,7 @@ namespace Sklad_h.Tests
                 App.Click(main, "mnuHelpAbout_Click");
                 Assert.Equal(new[] { "Скл@д 2006 Хоби", "Версия " + typeof(frmMain).Assembly.GetName().Version }, texts);
             }
-            finally { Close(main); }
+            finally { App.Close(main); }
         }
 
         [Fact]
@@ -211,7 +201,7 @@ namespace Sklad_h.Tests
                     Assert.Equal(chm, File.Exists(mark) ? File.ReadAllText(mark).Trim() : handler + " started no viewer");
                 }
             }
-            finally { Close(main); File.Delete(chm); }
+            finally { App.Close(main); File.Delete(chm); }
         }
     }
 }
