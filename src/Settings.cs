@@ -3,7 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace Sklad_h
@@ -75,8 +77,13 @@ namespace Sklad_h
         {
             FontConverter fc = new FontConverter();
             List<string> lines = new List<string>();
+            // Mono's FontConverter writes the size in the current culture ("8,25pt"), which it reads
+            // back wrong, so the fonts are written under the invariant culture.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             lines.Add(fc.ConvertToInvariantString(tableFont));
             lines.Add(fc.ConvertToInvariantString(CaptionFont));
+            Thread.CurrentThread.CurrentCulture = culture;
             lines.Add(ForeColor.ToArgb().ToString());
             lines.Add(autoSave.ToString());
             lines.Add(((int)saveState).ToString());

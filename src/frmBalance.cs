@@ -73,9 +73,8 @@ namespace Sklad_h
         private Charting.Series CalcSeries(DateTime from, int pos)
         {
             DateTime to = from.AddMonths(1);
-            // The range includes the start date and excludes the end date, one month later. The
-            // dates are #literals#, read the same whatever the culture (the table's Locale is bg-BG).
-            var filter = "Дата >= #" + from.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "# AND Дата < #" + to.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#";
+            // The range includes the start date and excludes the end date, one month later.
+            var filter = "Дата >= '" + from.ToShortDateString() + "' AND Дата < '" + to.ToShortDateString() + "'";
             var dv = new DataView(table, filter, "Дата", DataViewRowState.CurrentRows);
             var dataTable = dv.ToTable();
 

@@ -155,9 +155,7 @@ namespace Sklad_h
                 bool find = false;
 
                 // Rows with an empty operator or value are skipped; an unknown column name makes
-                // the lookup return null and ends in the catch below. The filter grid wrote the
-                // values in the current culture; they are written here in the table's Locale, in
-                // which the view reads them (the two differ where the culture is not bg-BG).
+                // the lookup return null and ends in the catch below.
                 foreach (DataRow r in FilterTable.Rows)
                     if (r["Оператор"].ToString() != String.Empty && r["Стойност"].ToString() != String.Empty)
                         // ако колоната на филтъра е от тип Дата
@@ -167,17 +165,17 @@ namespace Sklad_h
                             // match, e.g. 5.03 matches 5.03 00:00 up to before 6.03 00:00.
                             if (r["Оператор"].Equals("="))
                             {
-                                append = "[" + r["Колона"].ToString() + "] >= '" + Convert.ToDateTime(r["Стойност"]).ToString(this.table.Locale) + "' ";
+                                append = "[" + r["Колона"].ToString() + "] >= '" + r["Стойност"].ToString() + "' ";
                                 if (filter == String.Empty)
                                     filter = append;
                                 else
                                     filter += " AND " + append;
-                                filter += " AND [" + r["Колона"].ToString() + "] < '" + Convert.ToDateTime(r["Стойност"]).AddDays(1).ToString(this.table.Locale) + "'";
+                                filter += " AND [" + r["Колона"].ToString() + "] < '" + Convert.ToDateTime(r["Стойност"]).AddDays(1).ToString() + "'";
                                 find = true;
                             }
                             else if (r["Оператор"].Equals(">="))
                             {
-                                append = "[" + r["Колона"].ToString() + "] >= '" + Convert.ToDateTime(r["Стойност"]).ToString(this.table.Locale) + "' ";
+                                append = "[" + r["Колона"].ToString() + "] >= '" + r["Стойност"].ToString() + "' ";
                                 if (filter == String.Empty)
                                     filter = append;
                                 else
@@ -187,7 +185,7 @@ namespace Sklad_h
                             {
                                 // "<=" is written as earlier than the next day, so the whole last
                                 // day counts.
-                                append = "[" + r["Колона"].ToString() + "] < '" + Convert.ToDateTime(r["Стойност"]).AddDays(1).ToString(this.table.Locale) + "' ";
+                                append = "[" + r["Колона"].ToString() + "] < '" + Convert.ToDateTime(r["Стойност"]).AddDays(1).ToString() + "' ";
                                 if (filter == String.Empty)
                                     filter = append;
                                 else
@@ -197,12 +195,12 @@ namespace Sklad_h
                             {
                                 // "<>" is written as outside [d, d+1); the parentheses keep the OR
                                 // from binding with the other AND terms.
-                                append = "([" + r["Колона"].ToString() + "] < '" + Convert.ToDateTime(r["Стойност"]).ToString(this.table.Locale) + "' ";
+                                append = "([" + r["Колона"].ToString() + "] < '" + r["Стойност"].ToString() + "' ";
                                 if (filter == String.Empty)
                                     filter = append;
                                 else
                                     filter += " AND " + append;
-                                filter += " OR [" + r["Колона"].ToString() + "] >= '" + Convert.ToDateTime(r["Стойност"]).AddDays(1).ToString(this.table.Locale) + "') ";
+                                filter += " OR [" + r["Колона"].ToString() + "] >= '" + Convert.ToDateTime(r["Стойност"]).AddDays(1).ToString() + "') ";
                             }
                             else
                             {
@@ -210,26 +208,26 @@ namespace Sklad_h
                                 // stands.
                                 if (filter == String.Empty)
                                     filter = "[" + r["Колона"].ToString() + "] " + r["Оператор"].ToString() + " '" +
-                                        Convert.ToDateTime(r["Стойност"]).ToString(this.table.Locale) + "' ";
+                                        r["Стойност"].ToString() + "' ";
                                 else
                                     filter += " AND [" + r["Колона"].ToString() + "] " + r["Оператор"].ToString() + " '" +
-                                        Convert.ToDateTime(r["Стойност"]).ToString(this.table.Locale) + "'";
+                                        r["Стойност"].ToString() + "'";
                             }
                         }
                         else
                         {
                             if (filter == String.Empty)
                                 filter = "[" + r["Колона"].ToString() + "] " + r["Оператор"].ToString() + " '" +
-                                    Convert.ToString(Convert.ChangeType(r["Стойност"], this.table.Columns[r["Колона"].ToString()].DataType), this.table.Locale).Replace("'", "''") + "' ";
+                                    r["Стойност"].ToString().Replace("'", "''") + "' ";
                             else
                                 filter += " AND [" + r["Колона"].ToString() + "] " + r["Оператор"].ToString() + " '" +
-                                    Convert.ToString(Convert.ChangeType(r["Стойност"], this.table.Columns[r["Колона"].ToString()].DataType), this.table.Locale).Replace("'", "''") + "'";
+                                    r["Стойност"].ToString().Replace("'", "''") + "'";
                         }
 
                 // The report cut-off date is applied only when no "=" date condition was given.
                 if (this.table.Columns.Contains("Дата") && !find)
                 {
-                    append = "[Дата] < '" + frmReportSet.date.AddDays(1).ToString(this.table.Locale) + "' ";
+                    append = "[Дата] < '" + frmReportSet.date.AddDays(1).ToString() + "' ";
                     if (filter == String.Empty)
                         filter = append;
                     else

@@ -36,21 +36,18 @@ namespace Sklad_h
                     string column = "[" + r["Колона"].ToString() + "] ", operation = r["Оператор"].ToString(), value = r["Стойност"].ToString();
                     if (operation == String.Empty || value == String.Empty)
                         continue;
-                    // The filter grid wrote the value in the current culture; it is written here in
-                    // the table's Locale, in which the view reads it (they differ outside bg-BG).
-                    value = Convert.ToString(Convert.ChangeType(value, stoki.Columns[r["Колона"].ToString()].DataType), stoki.Locale).Replace("'", "''");
                     bool date = stoki.Columns[r["Колона"].ToString()].DataType == typeof(DateTime);
                     if (date && operation == "=")
                         // The whole day [d, d+1).
-                        append = column + ">= '" + value + "' AND " + column + "< '" + Convert.ToDateTime(value, stoki.Locale).AddDays(1).ToString(stoki.Locale) + "'";
+                        append = column + ">= '" + value + "' AND " + column + "< '" + Convert.ToDateTime(value).AddDays(1).ToString() + "'";
                     else if (date && operation == ">=")
                         append = column + ">= '" + value + "'";
                     else if (date && operation == "<=")
-                        append = column + "< '" + Convert.ToDateTime(value, stoki.Locale).AddDays(1).ToString(stoki.Locale) + "'";
+                        append = column + "< '" + Convert.ToDateTime(value).AddDays(1).ToString() + "'";
                     else if (date && operation == "<>")
-                        append = "(" + column + "< '" + value + "' OR " + column + ">= '" + Convert.ToDateTime(value, stoki.Locale).AddDays(1).ToString(stoki.Locale) + "')";
+                        append = "(" + column + "< '" + value + "' OR " + column + ">= '" + Convert.ToDateTime(value).AddDays(1).ToString() + "')";
                     else
-                        append = column + operation + " '" + value + "'";
+                        append = column + operation + " '" + value.Replace("'", "''") + "'";
                     expression += (expression == String.Empty ? "" : " AND ") + append;
                 }
                 dv.RowFilter = expression;

@@ -79,10 +79,13 @@ namespace Sklad_h.Tests
                 {
                     TextBox name = f.Controls.OfType<TextBox>().First(t => (t.Tag as int?) == 2);
                     name.Text = "Кисело мляко";
+                    // A price typed with the culture's decimal comma.
+                    f.Controls.OfType<TextBox>().First(t => (t.Tag as int?) == d.Tables["Стоки"].Columns["Цена"].Ordinal).Text = "7,5";
                     App.Call(f, "Button_Click", App.Get(f, "pbOK"), EventArgs.Empty);
                 });
                 App.Click(main, "mnuEditEdit_Click");
                 Assert.Equal("Кисело мляко", d.Tables["Стоки"].Rows[0]["Название"]);
+                Assert.Equal(7.5f, d.Tables["Стоки"].Rows[0]["Цена"]);
 
                 int dateColumn = main.dgData.Columns["Дата"].Index;
                 App.Modal(f =>

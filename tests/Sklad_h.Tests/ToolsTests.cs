@@ -104,7 +104,7 @@ namespace Sklad_h.Tests
                     ((ComboBox)App.Get(f, "cbType")).SelectedIndex = 1;
                     ((ComboBox)App.Get(f, "cbPartner")).SelectedIndex = 1;
                     ((DateTimePicker)App.Get(f, "dtDate")).Value = new DateTime(2026, 3, 9);
-                    ((TextBox)App.Get(f, "txtSum")).Text = "30.5";
+                    ((TextBox)App.Get(f, "txtSum")).Text = "30,5";
                     App.Call(f, "Button_Click", App.Get(f, "pbOK"), EventArgs.Empty);
                 }));
                 App.Click(main, "mnuToolsKasovorder_Click");
@@ -121,7 +121,7 @@ namespace Sklad_h.Tests
         public void Settings_OkShowsInTheGridAndComesBackAfterARestart_CancelChangesNothing()
         {
             frmMain main = App.Start();
-            Font font = new Font(FontFamily.GenericSerif, 11f, FontStyle.Bold);
+            Font font = new Font(FontFamily.GenericSerif, 11.25f, FontStyle.Bold);
             Func<DataGridViewCellStyle> cell = () => main.dgData.Rows[0].Cells[0].InheritedStyle;
             App.Data(main).Tables["Стоки"].Rows.Add(new object[] { null, 3800L, "Мляко", "Храни", "1", "", 5f, 0f, 0f, null, DateTime.Today, 2f, 3f, 0f });
             try
@@ -144,7 +144,7 @@ namespace Sklad_h.Tests
                     Assert.NotEqual(Color.Red.ToArgb(), cell().ForeColor.ToArgb());
                 }
                 Assert.Equal(3, frmMain.settings.autoSave);
-                Assert.Equal(new object[] { font.Name, 11f, FontStyle.Bold, Color.Red.ToArgb() }, new object[] { cell().Font.Name, cell().Font.Size, cell().Font.Style, cell().ForeColor.ToArgb() });
+                Assert.Equal(new object[] { font.Name, 11.25f, FontStyle.Bold, Color.Red.ToArgb() }, new object[] { cell().Font.Name, cell().Font.Size, cell().Font.Style, cell().ForeColor.ToArgb() });
             }
             finally { App.Close(main); }
 
@@ -152,7 +152,7 @@ namespace Sklad_h.Tests
             try
             {
                 Assert.Equal(3, frmMain.settings.autoSave);
-                Assert.Equal(new object[] { font.Name, 11f, FontStyle.Bold, Color.Red.ToArgb() }, new object[] { cell().Font.Name, cell().Font.Size, cell().Font.Style, cell().ForeColor.ToArgb() });
+                Assert.Equal(new object[] { font.Name, 11.25f, FontStyle.Bold, Color.Red.ToArgb() }, new object[] { cell().Font.Name, cell().Font.Size, cell().Font.Style, cell().ForeColor.ToArgb() });
             }
             finally { App.Close(main); }
         }
