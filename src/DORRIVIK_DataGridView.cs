@@ -247,6 +247,24 @@ namespace Sklad_h
             catch (Exception ex) when (mono) { Failed(ex); }
         }
 
+        // Mono keeps the rows 22 px high whatever the font and draws no text taller than its cell;
+        // on .NET the rows grow with the grid's font (8.25 pt gives 22 px).
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            if (!mono) return;
+            RowTemplate.Height = Font.Height + 9;
+            foreach (DataGridViewRow row in Rows) row.Height = RowTemplate.Height;
+        }
+
+        // Mono sizes the columns to all cells only when they are added or the mode is set, not when
+        // rows come; the main grid's are read after it is bound, so they are sized again once shown.
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (mono && AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.AllCells) AutoResizeColumns(AutoSizeColumnsMode);
+        }
+
         // Mono binds a column to its field only when the column is added, not when its
         // DataPropertyName is set afterwards (the cells then neither show nor store the field).
         protected override void OnColumnDataPropertyNameChanged(DataGridViewColumnEventArgs e)

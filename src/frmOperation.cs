@@ -680,9 +680,15 @@ namespace Sklad_h {
 			dgData.DataSource = table;
 			dgData.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 			InitializeToolbar();
-			dgData.Font = frmMain.settings.tableFont;
-			dgData.ForeColor = frmMain.settings.ForeColor;
+			// The designer's cell style names its own font and colour; under Mono they do not
+			// follow the grid's, so the style gets them too.
+			dgData.DefaultCellStyle.Font = dgData.Font = frmMain.settings.tableFont;
+			dgData.DefaultCellStyle.ForeColor = dgData.ForeColor = frmMain.settings.ForeColor;
 			lblCaption.Font = frmMain.settings.CaptionFont;
+			// Mono draws no text taller than its label, where .NET draws it clipped: a taller font
+			// grows the caption upwards, into the free space under the toolbar.
+			if (Type.GetType("Mono.Runtime") != null && lblCaption.Font.Height > lblCaption.Height)
+				lblCaption.Bounds = Rectangle.FromLTRB(lblCaption.Left, lblCaption.Bottom - lblCaption.PreferredHeight, lblCaption.Right, lblCaption.Bottom);
 		}
 
 		/// <summary>

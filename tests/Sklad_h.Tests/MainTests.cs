@@ -118,6 +118,8 @@ namespace Sklad_h.Tests
                 d = App.Data(main);
                 Assert.Equal("Сирене", d.Tables["Стоки"].Rows[0]["Название"]);
                 Assert.Equal(7f, d.Tables["Стоки"].Rows[0]["Кр салдо"]);
+                // The columns fit the rows read after the grid was bound.
+                Assert.True(main.dgData.Columns["Дата"].Width >= main.dgData.Rows[0].Cells["Дата"].PreferredSize.Width);
                 Assert.Equal(4f, d.Tables["Партньорски групи"].Rows[0]["Доп отстъпка-ред"]);
                 DataRow profit = d.Tables["Печалби/Загуби"].Rows[0];
                 Assert.Equal(new DateTime(2026, 2, 1, 10, 30, 0), profit["Дата"]);

@@ -14,7 +14,7 @@ namespace Sklad_h.Tests
     public class OperationTests
     {
         // An organisation that pays VAT, a partner group with 10 % markup, a partner, their staff, and two goods.
-        static data Fill(frmMain main)
+        internal static data Fill(frmMain main)
         {
             data d = App.Data(main);
             d.Tables["Стопански организации"].Rows.Add(new object[] { "О1", "123", "BG123", "Фирма", "София", "ул. 1", "02", "", true });

@@ -118,10 +118,10 @@ namespace Sklad_h.Tests
         }
 
         [Fact]
-        public void Settings_OkShowsInTheGridAndComesBackAfterARestart_CancelChangesNothing()
+        public void Settings_OkShowsInTheGridsAndTheTitle_ComesBackAfterARestart_CancelChangesNothing()
         {
             frmMain main = App.Start();
-            Font font = new Font(FontFamily.GenericSerif, 11.25f, FontStyle.Bold);
+            Font font = new Font(FontFamily.GenericSerif, 16.5f, FontStyle.Bold), caption = new Font(FontFamily.GenericSansSerif, 18f);
             Func<DataGridViewCellStyle> cell = () => main.dgData.Rows[0].Cells[0].InheritedStyle;
             App.Data(main).Tables["Стоки"].Rows.Add(new object[] { null, 3800L, "Мляко", "Храни", "1", "", 5f, 0f, 0f, null, DateTime.Today, 2f, 3f, 0f });
             try
@@ -133,6 +133,7 @@ namespace Sklad_h.Tests
                     {
                         // What the font and colour dialogs leave behind.
                         Set(f, "tableFont", font);
+                        Set(f, "captionFont", caption);
                         Set(f, "foreColor", Color.Red);
                         ((NumericUpDown)App.Get(f, "nudAutoSave")).Value = 3;
                         App.Call(f, "Button_Click", App.Get(f, button), EventArgs.Empty);
@@ -144,7 +145,7 @@ namespace Sklad_h.Tests
                     Assert.NotEqual(Color.Red.ToArgb(), cell().ForeColor.ToArgb());
                 }
                 Assert.Equal(3, frmMain.settings.autoSave);
-                Assert.Equal(new object[] { font.Name, 11.25f, FontStyle.Bold, Color.Red.ToArgb() }, new object[] { cell().Font.Name, cell().Font.Size, cell().Font.Style, cell().ForeColor.ToArgb() });
+                Assert.Equal(new object[] { font.Name, 16.5f, FontStyle.Bold, Color.Red.ToArgb() }, new object[] { cell().Font.Name, cell().Font.Size, cell().Font.Style, cell().ForeColor.ToArgb() });
             }
             finally { App.Close(main); }
 
@@ -152,7 +153,18 @@ namespace Sklad_h.Tests
             try
             {
                 Assert.Equal(3, frmMain.settings.autoSave);
-                Assert.Equal(new object[] { font.Name, 11.25f, FontStyle.Bold, Color.Red.ToArgb() }, new object[] { cell().Font.Name, cell().Font.Size, cell().Font.Style, cell().ForeColor.ToArgb() });
+                OperationTests.Fill(main);
+                frmOperation op = App.Open(main, "Доставка");
+                Label title = (Label)App.Get(op, "lblCaption");
+                foreach (DataGridView grid in new[] { main.dgData, (DataGridView)App.Get(op, "dgData") })
+                {
+                    DataGridViewCellStyle style = grid.Rows[0].Cells[0].InheritedStyle;
+                    Assert.Equal(new object[] { font.Name, 16.5f, FontStyle.Bold, Color.Red.ToArgb() }, new object[] { style.Font.Name, style.Font.Size, style.Font.Style, style.ForeColor.ToArgb() });
+                    // Rows lower than their text show none of it under Mono.
+                    Assert.True(grid.Rows[0].Height > style.Font.Height);
+                }
+                Assert.Equal(18f, title.Font.Size);
+                Assert.True(title.Height >= title.PreferredHeight);
             }
             finally { App.Close(main); }
         }
