@@ -60,6 +60,9 @@ namespace Sklad_h.Tests
         /// <summary>Answers the next file dialog with a file name and the button.</summary>
         public static void FileDialog(string button, string name)
         {
+            // Mono's dialog opens on the desktop when the folder it last showed (~/.mono/mwf_config)
+            // is gone, and then refuses every name while that desktop folder is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             Modal(f =>
             {
                 foreach (Control c in f.Controls)
