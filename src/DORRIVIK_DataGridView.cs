@@ -227,13 +227,29 @@ namespace Sklad_h
             Invalidate();
         }
 
-        // Mono hands the double click on a cell being edited to the editing control alone.
+        // Mono hands the double click on a cell being edited to the editing control alone; when the
+        // first click of the pair begins the edit, the second falls on the new edit box as a click.
+        private int cellMouseDown;
+
+        protected override void OnCellMouseDown(DataGridViewCellMouseEventArgs e)
+        {
+            cellMouseDown = Environment.TickCount;
+            base.OnCellMouseDown(e);
+        }
+
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
             base.OnEditingControlShowing(e);
             if (!mono) return;
             e.Control.DoubleClick -= EditingDoubleClick;
             e.Control.DoubleClick += EditingDoubleClick;
+            e.Control.MouseDown -= EditingMouseDown;
+            e.Control.MouseDown += EditingMouseDown;
+        }
+
+        private void EditingMouseDown(object sender, MouseEventArgs e)
+        {
+            if (Environment.TickCount - cellMouseDown <= SystemInformation.DoubleClickTime) EditingDoubleClick(sender, e);
         }
 
         private void EditingDoubleClick(object sender, EventArgs e)

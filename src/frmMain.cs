@@ -224,7 +224,8 @@ namespace Sklad_h
                     }
                     else
                     {
-                        Bitmap im = new Bitmap(path + row[2].ToString());
+                        // The image is read natively, where MONO_IOMAP does not turn the backslashes.
+                        Bitmap im = new Bitmap((path + row[2].ToString()).Replace('\\', Path.DirectorySeparatorChar));
                         im.MakeTransparent(im.GetPixel(1, 1));
                         mnuTables[k++] = new ToolStripMenuItem(row[0].ToString(), im, mnuModules_Click);
                     }
@@ -271,6 +272,13 @@ namespace Sklad_h
             tblName.Checked = true;
             // Setting DataMember raises dgData_DataMemberChanged, which rebuilds the grid columns.
             string dataMember = dgData.DataMember = tblName.Text;
+            // Mono begins the first cell's edit while the columns are still added and keeps its
+            // edit box, with no value, once the cell is rebuilt: that box goes and the edit begins anew.
+            if (dgData.CurrentCell != null && dgData.EditingControl != null && !dgData.IsCurrentCellInEditMode)
+            {
+                dgData.CurrentCell.DetachEditingControl();
+                dgData_CellEnter(dgData, null);
+            }
 
             int i, n = tbcTable.Items.Count;
             for (i = 0; i < n; i++)
@@ -553,8 +561,8 @@ namespace Sklad_h
 
         private void mnuToolsKasovorder_Click(object sender, System.EventArgs e)
         {
-            frmKasovOrder fPr = new frmKasovOrder(data);
-            fPr.ShowDialog(this);
+            using (frmKasovOrder fPr = new frmKasovOrder(data))
+                fPr.ShowDialog(this);
         }
 
         private bool HasRows(DataTable t)
@@ -630,8 +638,8 @@ namespace Sklad_h
                 row = ((DataRowView)dgData.CurrentCell.OwningRow.DataBoundItem).Row;
                 if (row.RowState == DataRowState.Deleted) row = null;
             }
-            frmEdit fED = new frmEdit(table, row);
-            fED.ShowDialog();
+            using (frmEdit fED = new frmEdit(table, row))
+                fED.ShowDialog();
         }
 
         private void mnuToolsSettings_Click(object sender, System.EventArgs e)

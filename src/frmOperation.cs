@@ -1397,8 +1397,8 @@ namespace Sklad_h {
 				if (index == TableType.Dostavka || index == TableType.Pokupka)
 					if (MessageBox.Show("Продукт с баркод " + dgData["Баркод", e.RowIndex].Value.ToString() + " не съществува в базата данни. Желаете ли да добавите такъв ?", "Несъществуващ баркод", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 					{
-						frmEdit dlg = new frmEdit(data.Tables["Стоки"], null);
-						if (dlg.ShowDialog() == DialogResult.OK) return;
+						using (frmEdit dlg = new frmEdit(data.Tables["Стоки"], null))
+							if (dlg.ShowDialog() == DialogResult.OK) return;
 					}
 				dgData.Rows[e.RowIndex].ErrorText = "     Моля, въведете валидна стойност за колона '{0}' !    ".Replace("{0}", table.ParentRelations[0].ChildColumns[0].ColumnName);
 			}

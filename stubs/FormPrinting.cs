@@ -101,12 +101,13 @@ namespace Printing
             items = items.OrderBy(item => item.box.Top).ToList();
         }
 
-        // The printed controls, visible ones only; a grid's or an input control's parts are not.
+        // The printed controls, those the form shows only (not those its parent cuts off); a grid's
+        // or an input control's parts are not.
         private static void Collect(Control parent, List<Control> controls)
         {
             foreach (Control c in parent.Controls)
             {
-                if (!c.Visible) continue;
+                if (!c.Visible || !parent.ClientRectangle.IntersectsWith(c.Bounds)) continue;
                 if (c is Label || c is TextBoxBase || c is ComboBox || c is DateTimePicker || c is UpDownBase || c is CheckBox || c is RadioButton || c is DataGridView)
                     controls.Add(c);
                 else Collect(c, controls);

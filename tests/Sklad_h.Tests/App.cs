@@ -37,12 +37,16 @@ namespace Sklad_h.Tests
         // Dialogs the program leaves undisposed; under Mono their finalizers fail when the test domain
         // unloads (the runner then ends with no summary), so those met are disposed on Close.
         public static readonly List<Form> Met = new List<Form>();
+        static readonly List<Timer> Waiting = new List<Timer>();
 
         /// <summary>Closes the main window the way the user does, answering the save question.</summary>
         public static void Close(frmMain main, DialogResult answer = DialogResult.No)
         {
             Met.ForEach(f => f.Dispose());
             Met.Clear();
+            // Steps a failed test left waiting would take the close question.
+            Waiting.ForEach(t => t.Stop());
+            Waiting.Clear();
             Modal(f => f.DialogResult = answer);
             main.Close();
             Application.DoEvents();
@@ -105,6 +109,7 @@ namespace Sklad_h.Tests
             foreach (Form f in Application.OpenForms) seen.Add(f);
             int step = 0;
             Timer timer = new Timer();
+            Waiting.Add(timer);
             timer.Interval = 50;
             timer.Tick += delegate
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -141,6 +142,36 @@ namespace Sklad_h.Tests
                 g.BeginEdit(true);
                 Assert.Equal("2", g.EditingControl.Text);
                 Assert.All(g.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("", r.ErrorText));
+                App.Click(op, "Button_Click", App.Get(op, "pbCancel"));
+            }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
+        public void Document_UnknownBarcode_TheProductIsAddedThroughTheEditDialog()
+        {
+            frmMain main = App.Start();
+            try
+            {
+                frmOperation op = Document(main, "Доставка");
+                DataGridView g = op.Controls.Find("dgData", true).OfType<DataGridView>().Single();
+                Form edit = null;
+                List<string> question = App.Modal(f => f.DialogResult = DialogResult.Yes, f =>
+                {
+                    edit = f;
+                    DataTable goods = App.Data(main).Tables["Стоки"];
+                    foreach (string[] field in new[] { new[] { "Баркод", "4000" }, new[] { "Название", "Кашкавал" }, new[] { "Дост цена", "4,25" }, new[] { "Цена", "7,5" } })
+                        f.Controls.OfType<TextBox>().First(t => (t.Tag as int?) == goods.Columns[field[0]].Ordinal).Text = field[1];
+                    App.Click(f, "Button_Click", App.Get(f, "pbOK"));
+                });
+                g.CurrentCell = g["Баркод", g.NewRowIndex];
+                g.BeginEdit(true);
+                Type(g, "4000", Keys.Enter);
+                // Leaving the line commits it.
+                g.CurrentCell = g["Баркод", g.NewRowIndex];
+                Assert.Contains("4000 не съществува", question.Single());
+                Assert.Equal(7.5f, App.Data(main).Tables["Стоки"].Select("Баркод = 4000").Single()["Цена"]);
+                Assert.True(edit.IsDisposed);
                 App.Click(op, "Button_Click", App.Get(op, "pbCancel"));
             }
             finally { App.Close(main); }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Collections.Generic;
 using System.Linq;
@@ -44,10 +45,18 @@ namespace Sklad_h.Tests
         public void Tables_SwitchFromMenuAndCombo_KasaRefusesAddingAndDeleting()
         {
             frmMain main = App.Start();
+            App.Data(main).Tables["Партньорски групи"].Rows.Add("Г1");
+            DataRow partner = App.Data(main).Tables["Партньори"].NewRow();
+            partner["Партньор ID"] = "П1";
+            partner["Група ID"] = "Г1";
+            partner.Table.Rows.Add(partner);
+            App.Data(main).Tables["Каса"].Rows.Add(null, 0f, null, null, 100f, 0f, null, DateTime.Today);
             try
             {
                 Item(main, "mnuEditTables", "Партньори").PerformClick();
                 Assert.Equal("Партньори", main.dgData.DataMember);
+                // The first cell is edited with its value; the read-only Пор № of Каса is not.
+                Assert.Equal("П1", main.dgData.EditingControl.Text);
                 ToolStripComboBox combo = (ToolStripComboBox)App.Get(main, "tbcTable");
                 Assert.Equal("Партньори", combo.Text);
                 combo.SelectedItem = "Каса";
@@ -55,6 +64,7 @@ namespace Sklad_h.Tests
                 Assert.True(Item(main, "mnuEditTables", "Каса").Checked);
                 Assert.False(main.dgData.AllowUserToAddRows);
                 Assert.False(main.dgData.AllowUserToDeleteRows);
+                Assert.Null(main.dgData.EditingControl);
                 // Каса cannot be edited through the edit dialog either.
                 Assert.Contains("само за четене", App.Messages().Concat(new[] { Run(() => App.Click(main, "mnuEditEdit_Click")) }).First());
                 combo.SelectedItem = "Стоки";
@@ -74,9 +84,24 @@ namespace Sklad_h.Tests
             AddGoods(d, 3800, "Мляко");
             try
             {
-                main.dgData.CurrentCell = main.dgData[2, 0];
+                int dateColumn = main.dgData.Columns["Дата"].Index;
                 App.Modal(f =>
                 {
+                    ((MonthCalendar)App.Get(f, "cal")).SetDate(new DateTime(2026, 3, 9));
+                    App.Click(f, "btnOK_Click");
+                });
+                // One double click on a cell that is not being edited: the first click begins the
+                // edit, the second falls on the edit box.
+                Rectangle cell = main.dgData.GetCellDisplayRectangle(dateColumn, 0, false);
+                App.Call(main.dgData, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + 5, 0));
+                App.Call(main.dgData.EditingControl, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Assert.Equal(new DateTime(2026, 3, 9), d.Tables["Стоки"].Rows[0]["Дата"]);
+
+                main.dgData.CurrentCell = main.dgData[2, 0];
+                Form edit = null;
+                App.Modal(f =>
+                {
+                    edit = f;
                     TextBox name = f.Controls.OfType<TextBox>().First(t => (t.Tag as int?) == 2);
                     name.Text = "Кисело мляко";
                     // A price typed with the culture's decimal comma.
@@ -86,15 +111,7 @@ namespace Sklad_h.Tests
                 App.Click(main, "mnuEditEdit_Click");
                 Assert.Equal("Кисело мляко", d.Tables["Стоки"].Rows[0]["Название"]);
                 Assert.Equal(7.5f, d.Tables["Стоки"].Rows[0]["Цена"]);
-
-                int dateColumn = main.dgData.Columns["Дата"].Index;
-                App.Modal(f =>
-                {
-                    ((MonthCalendar)App.Get(f, "cal")).SetDate(new DateTime(2026, 3, 9));
-                    App.Click(f, "btnOK_Click");
-                });
-                App.Call(main, "dgData_CellDoubleClick", main.dgData, new DataGridViewCellEventArgs(dateColumn, 0));
-                Assert.Equal(new DateTime(2026, 3, 9), d.Tables["Стоки"].Rows[0]["Дата"]);
+                Assert.True(edit.IsDisposed);
             }
             finally { App.Close(main); }
         }
@@ -162,13 +179,18 @@ namespace Sklad_h.Tests
             string script = App.Dir + "modules" + Path.DirectorySeparatorChar + "mod.sh", mark = App.Dir + "module_ran.txt";
             File.WriteAllText(script, "#!/bin/sh\necho ran > \"" + mark + "\"\n");
             Process("chmod", "+x \"" + script + "\"");
-            File.WriteAllText(xml, "<DocumentElement><Модули><Име>Проба</Име><Файл>mod.sh</Файл><Икона /></Модули></DocumentElement>");
+            // The icon is an image file in the modules folder.
+            using (Bitmap icon = new Bitmap(16, 16)) icon.Save(App.Dir + "modules" + Path.DirectorySeparatorChar + "mod.png");
+            File.WriteAllText(xml, "<DocumentElement><Модули><Име>Проба</Име><Файл>mod.sh</Файл><Икона>mod.png</Икона></Модули></DocumentElement>");
             File.Delete(mark);
+            List<string> errors = App.Messages();
             frmMain main = App.Start();
             try
             {
                 ToolStripMenuItem modules = (ToolStripMenuItem)App.Get(main, "mnuToolsModules");
+                Assert.Empty(errors);
                 Assert.Equal(new[] { "Проба" }, modules.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).ToArray());
+                Assert.NotNull(modules.DropDownItems[0].Image);
                 modules.DropDownItems[0].PerformClick();
                 for (int i = 0; i < 50 && !File.Exists(mark); i++) System.Threading.Thread.Sleep(100);
                 Assert.True(File.Exists(mark));

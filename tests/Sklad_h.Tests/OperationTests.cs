@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -225,6 +226,29 @@ namespace Sklad_h.Tests
                 Press(App.Open(main, "Продажба"), "pbOK");
                 Assert.Null(d.GetChanges());
                 Assert.Equal(2, d.Tables["Продажби"].Rows.Count);
+            }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
+        public void Print_LaysOutWhatTheDocumentShows_NotTheLabelsItsBoxesCutOff()
+        {
+            frmMain main = App.Start();
+            data d = Fill(main);
+            try
+            {
+                Line(d, "Доставка", 3800, 3);
+                frmOperation op = App.Open(main, "Доставка");
+                Printing.FormPrinting print = new Printing.FormPrinting(op);
+                using (Bitmap page = new Bitmap(10, 10))
+                using (Graphics g = Graphics.FromImage(page))
+                    App.Call(print, "Layout", g, 650f);
+                List<string> texts = ((System.Collections.IEnumerable)App.Get(print, "items")).Cast<object>().Select(i => (string)App.Get(i, "text")).ToList();
+                Assert.Contains("Тел/Факс", texts);
+                Assert.Contains("Мляко", texts);
+                // The 7th label of each box lies below it.
+                Assert.DoesNotContain("Уебсайт", texts);
+                Press(op, "pbCancel");
             }
             finally { App.Close(main); }
         }

@@ -83,11 +83,11 @@ namespace Sklad_h.Tests
             try
             {
                 Form order = null;
-                List<string> texts = App.Modal(Met(f =>
+                List<string> texts = App.Modal(f =>
                 {
                     order = f;
                     Press(f, "pbOK");
-                }), box =>
+                }, box =>
                 {
                     box.DialogResult = DialogResult.OK;
                     order.BeginInvoke(new MethodInvoker(() =>
@@ -98,15 +98,17 @@ namespace Sklad_h.Tests
                 });
                 App.Click(main, "mnuToolsKasovorder_Click");
                 Assert.Equal(new[] { "Моля, въведете валидна сума на касовия ордер !" }, texts);
+                // Left to a finalizer, Mono's disposal of the dialog failed as the program ended.
+                Assert.True(order.IsDisposed);
 
-                App.Modal(Met(f =>
+                App.Modal(f =>
                 {
                     ((ComboBox)App.Get(f, "cbType")).SelectedIndex = 1;
                     ((ComboBox)App.Get(f, "cbPartner")).SelectedIndex = 1;
                     ((DateTimePicker)App.Get(f, "dtDate")).Value = new DateTime(2026, 3, 9);
                     ((TextBox)App.Get(f, "txtSum")).Text = "30,5";
                     App.Call(f, "Button_Click", App.Get(f, "pbOK"), EventArgs.Empty);
-                }));
+                });
                 App.Click(main, "mnuToolsKasovorder_Click");
 
                 Assert.Equal(2, kasa.Rows.Count);
