@@ -81,6 +81,9 @@ namespace Sklad_h
             // The current item was removed and its row is being taken out (the list has one item
             // less): the grid moves on to the next row, and from the last item to the one before.
             bool removing = cm != null && Rows.Count > cm.Count + 1 && row != cm.Count - 1;
+            // An item added to the list before the new item (frmEdit) moves it down a row: the
+            // current cell follows it.
+            bool follows = added != null && cm != null && rowIndex < cm.Count && cm.List[rowIndex] == added;
             try
             {
                 if (removing)
@@ -88,7 +91,7 @@ namespace Sklad_h
                     added = null;
                     if (rowIndex == NewRowIndex) columnIndex = (rowIndex = row - 1) < 0 ? -1 : columnIndex;
                 }
-                else if (row >= 0 && rowIndex != row)
+                else if (row >= 0 && rowIndex != row && !follows)
                 {
                     DropSecondRow(cm);
                     // When the list clears its items (rowIndex -1) an edit that cannot be committed
@@ -105,9 +108,15 @@ namespace Sklad_h
                     }
                     if (added != null && edited)
                     {
-                        added.EndEdit();
-                        added = null;
-                        DropSecondRow(cm);
+                        try
+                        {
+                            added.EndEdit();
+                            added = null;
+                            DropSecondRow(cm);
+                        }
+                        // When the grid is cleared (another table) an item that cannot be committed
+                        // is dropped, as an untouched one.
+                        catch (Exception) when (rowIndex < 0) { }
                     }
                     // An untouched item is dropped once its row is left (OnRowLeave).
                     drop = added != null;

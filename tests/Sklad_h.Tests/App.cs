@@ -16,9 +16,14 @@ namespace Sklad_h.Tests
     {
         public static readonly string Dir = Application.StartupPath + Path.DirectorySeparatorChar;
 
+        // Errors that reach the message loop: with no handler Mono would print them and quit the program.
+        static readonly List<Exception> Thrown = new List<Exception>();
+
         /// <summary>A fresh database (and no saved settings) beside the program, then the main window.</summary>
         public static frmMain Start(bool freshDatabase = true)
         {
+            Application.ThreadException -= Record;
+            Application.ThreadException += Record;
             if (freshDatabase)
             {
                 File.Delete(Dir + "data.mdb");
@@ -50,7 +55,12 @@ namespace Sklad_h.Tests
             Modal(f => f.DialogResult = answer);
             main.Close();
             Application.DoEvents();
+            Exception[] thrown = Thrown.ToArray();
+            Thrown.Clear();
+            Assert.Empty(thrown);
         }
+
+        static void Record(object sender, System.Threading.ThreadExceptionEventArgs e) { Thrown.Add(e.Exception); }
 
         /// <summary>Opens a document from the Forms menu, as F2..F6 do.</summary>
         public static frmOperation Open(frmMain main, string document)

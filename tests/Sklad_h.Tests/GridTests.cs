@@ -100,6 +100,61 @@ namespace Sklad_h.Tests
             finally { App.Close(main); }
         }
 
+        [Fact]
+        public void NewRow_WithAnError_TheTableSwitchShowsTheOtherTable()
+        {
+            frmMain main = App.Start();
+            try
+            {
+                App.Data(main).Tables["Каса"].Rows.Add(null, 0f, null, null, 100f, 0f, null, DateTime.Today);
+                DataGridView g = Show(main, "Партньори");
+                g.CurrentCell = g[0, g.NewRowIndex];
+                Type(g, "P9", Keys.Tab);
+                g.CurrentCell = g[g.Columns["Група ID"].Index, 0];
+                Type(g, "НЯМА", Keys.Enter);
+                Assert.Contains("релационни връзки", g.Rows[0].ErrorText);
+                g = Show(main, "Каса");
+                Assert.Equal("Каса", g.DataMember);
+                Assert.Equal(1, g.Rows.Count);
+                Assert.Equal("100,00 лв.", g["Приход", 0].FormattedValue);
+                // The row that could not be committed is dropped.
+                g = Show(main, "Партньори");
+                Assert.Equal(1, g.Rows.Count);
+                Assert.Equal(0, App.Data(main).Tables["Партньори"].Rows.Count);
+            }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
+        public void NewRow_EditDialogFromTheNewRow_TheRecordShowsAndTheGridGoesOn()
+        {
+            frmMain main = App.Start();
+            try
+            {
+                DataTable t = App.Data(main).Tables["Стоки"];
+                t.Rows.Add(new object[] { null, 3800L, "Мляко", "Храни", "1", "", 5f, 3f, 1f, null, new DateTime(2026, 1, 5), 2f, 3f, 0f });
+                DataGridView g = Show(main, "Стоки");
+                g.CurrentCell = g[1, g.NewRowIndex];
+                App.Modal(f =>
+                {
+                    foreach (string[] field in new[] { new[] { "Баркод", "4000" }, new[] { "Название", "Кашкавал" }, new[] { "Цена", "7,5" } })
+                        f.Controls.OfType<TextBox>().First(b => (b.Tag as int?) == t.Columns[field[0]].Ordinal).Text = field[1];
+                    App.Click(f, "Button_Click", App.Get(f, "pbOK"));
+                });
+                App.Click(main, "mnuEditEdit_Click");
+                // The new record stands before the new item, whose row stays current.
+                Assert.Equal("Кашкавал", g[2, 1].Value);
+                Assert.Equal(2, g.CurrentCell.RowIndex);
+                Assert.Equal("", g.Rows[2].ErrorText);
+                g.CurrentCell = g[2, 0];
+                Type(g, "Прясно мляко", Keys.Enter);
+                Assert.Equal("Прясно мляко", t.Rows[0]["Название"]);
+                Assert.Equal(3, g.Rows.Count);
+                Assert.Equal(App.Data(main).Tables["Партньори"].Columns.Count, Show(main, "Партньори").Columns.Count);
+            }
+            finally { App.Close(main); }
+        }
+
         // A document opened from the Forms menu (after the rows it needs), with lines of 2 pieces each.
         static frmOperation Document(frmMain main, string document, params long[] barcodes)
         {
