@@ -273,13 +273,15 @@ namespace Sklad_h
         }
 
         // Mono keeps the rows 22 px high whatever the font and draws no text taller than its cell;
-        // on .NET the rows grow with the grid's font (8.25 pt gives 22 px).
+        // on .NET the rows grow with the grid's font (8.25 pt gives 22 px), and the columns fit
+        // their cells again (the owner gives the cell style the font first).
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);
             if (!mono) return;
             RowTemplate.Height = Font.Height + 9;
             foreach (DataGridViewRow row in Rows) row.Height = RowTemplate.Height;
+            if (AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.AllCells) AutoResizeColumns(AutoSizeColumnsMode);
         }
 
         // Mono sizes the columns to all cells only when they are added or the mode is set, not when

@@ -647,7 +647,7 @@ namespace Sklad_h
             frmSettings fS = new frmSettings();
             if (fS.ShowDialog(this) == DialogResult.OK)
             {
-                dgData.DefaultCellStyle.Font = dgData.Font = settings.tableFont;
+                dgData.Font = dgData.DefaultCellStyle.Font = settings.tableFont;
                 dgData.DefaultCellStyle.ForeColor = dgData.ForeColor = settings.ForeColor;
             }
         }

@@ -238,6 +238,9 @@ namespace Sklad_h
                 // If building or applying the filter throws, the grid gets no data source and
                 // stays empty.
                 dgData.DataSource = dv;
+                // Mono sizes the columns to all cells only when they are added, before the rows,
+                // whose values it has once the form loads: they are sized again then.
+                if (Type.GetType("Mono.Runtime") != null) Load += delegate { dgData.AutoResizeColumns(); };
             }
             catch (Exception mes)
             {

@@ -59,9 +59,10 @@ namespace Sklad_h.Tests
             int row = 0;
             while (!column.Equals(grid.Rows[row].Cells[0].Value)) row++;
             App.Modal(c => { ((MonthCalendar)App.Get(c, "cal")).SetDate(day); App.Click(c, "btnOK_Click"); });
-            // A click puts the cell in edit; the double click lands on its editing control.
-            grid.CurrentCell = grid[2, row];
-            App.Call(grid.EditingControl, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+            // One double click: the first click puts the cell in edit, the second falls on its editing control.
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(2, row, false);
+            App.Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0));
+            App.Call(grid.EditingControl, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
         }
 
         static void Ok(Form f) { App.Click(f, "Button_Click", App.Get(f, "pbOK")); }
@@ -72,6 +73,15 @@ namespace Sklad_h.Tests
             List<string> values = new List<string>();
             foreach (DataGridViewRow row in ((DataGridView)App.Get(f, "dgData")).Rows) values.Add(row.Cells[column].Value.ToString());
             return values;
+        }
+
+        /// <summary>Every shown column of a report or revision grid is as wide as its cells, values whole.</summary>
+        static void Fits(Form f)
+        {
+            DataGridView grid = (DataGridView)App.Get(f, "dgData");
+            foreach (DataGridViewColumn column in grid.Columns)
+                foreach (DataGridViewRow row in grid.Rows)
+                    if (column.Visible) Assert.True(column.Width >= row.Cells[column.Index].PreferredSize.Width, column.Name);
         }
 
         /// <summary>Edit > Справки... on the table with the conditions; acts on the report shown, then closes it.</summary>
@@ -178,6 +188,18 @@ namespace Sklad_h.Tests
         }
 
         [Fact]
+        public void Report_ColumnsFitTheRowsShown()
+        {
+            frmMain main = App.Start();
+            try
+            {
+                Fill(main);
+                Report(main, "Продажби", set => { }, Fits);
+            }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
         public void Report_ColumnsHideAndShowByRightClick_KeptInSettings_SaveWritesTheShownRows()
         {
             frmMain main = App.Start();
@@ -237,7 +259,7 @@ namespace Sklad_h.Tests
                 List<string> shown = null;
                 Action<Action<Form>> revise = conditions =>
                 {
-                    App.Modal(set => { conditions(set); App.Modal(rev => { shown = Shown(rev, "Название"); rev.DialogResult = DialogResult.OK; }); Ok(set); });
+                    App.Modal(set => { conditions(set); App.Modal(rev => { shown = Shown(rev, "Название"); Fits(rev); rev.DialogResult = DialogResult.OK; }); Ok(set); });
                     App.Click(main, "mnuToolsRevision_Click");
                 };
                 revise(set => Cond(set, "Кр салдо", ">", "0"));
@@ -299,7 +321,8 @@ namespace Sklad_h.Tests
                 List<string> shown = null;
                 App.Modal(set =>
                 {
-                    Cond(set, "Дата", ">=", Days[1].Date.ToString());
+                    Cond(set, "Дата", ">=", null);
+                    PickDay(set, "Дата", Days[1].Date);
                     Cond(set, "Цена", "<", 5.5f.ToString());
                     Cond(set, "Название", "<>", "Сапун 'Роза'");
                     Cond(set, "Доставчик", "", "П2");

@@ -148,6 +148,8 @@ namespace Sklad_h.Tests
                 }
                 Assert.Equal(3, frmMain.settings.autoSave);
                 Assert.Equal(new object[] { font.Name, 16.5f, FontStyle.Bold, Color.Red.ToArgb() }, new object[] { cell().Font.Name, cell().Font.Size, cell().Font.Style, cell().ForeColor.ToArgb() });
+                // The columns fit the larger text at once.
+                Assert.True(main.dgData.Columns["Название"].Width >= main.dgData.Rows[0].Cells["Название"].PreferredSize.Width);
             }
             finally { App.Close(main); }
 
