@@ -329,21 +329,7 @@ namespace Sklad_h
         {
             InitializeComponent();
             this.table = table;
-            // Under Mono the editing control that EditOnEnter lays over the cell takes the second
-            // click, so the grid sees no double click: the control passes its own on, its edit
-            // ended first (else its text would be committed over the day picked). When the first
-            // click laid the control over the cell, the second falls on it as a single click.
-            int cellMouseDown = 0;
-            dgData.CellMouseDown += delegate { cellMouseDown = Environment.TickCount; };
-            dgData.ControlAdded += delegate(object s, System.Windows.Forms.ControlEventArgs c)
-            {
-                c.Control.MouseDown += delegate(object o, System.Windows.Forms.MouseEventArgs m)
-                {
-                    if (m.Clicks < 2 && Environment.TickCount - cellMouseDown > System.Windows.Forms.SystemInformation.DoubleClickTime) return;
-                    dgData.EndEdit();
-                    dgData_CellMouseDoubleClick(dgData, new System.Windows.Forms.DataGridViewCellMouseEventArgs(dgData.CurrentCell.ColumnIndex, dgData.CurrentCell.RowIndex, m.X, m.Y, m));
-                };
-            };
+            frmReportSet.DoubleClickThroughEditor(dgData, dgData_CellMouseDoubleClick);
             // Builds the filter rows now, but the grid is bound to them only when the form is
             // shown.
             SetSourceColumns(table.Columns);

@@ -17,19 +17,27 @@ namespace Sklad_h
         {
             InitializeComponent();
             this.data = data;
-            // Under Mono the editing control that EditOnEnter lays over the cell takes the second
-            // click, so the grid sees no double click: the control passes its own on, its edit
-            // ended first (else its text would be committed over the day picked). When the first
-            // click laid the control over the cell, the second falls on it as a single click.
+            DoubleClickThroughEditor(dgData, dgData_CellMouseDoubleClick);
+        }
+
+        /// <summary>
+        /// Under Mono the editing control that EditOnEnter lays over the cell takes the second
+        /// click, so the grid sees no double click: the control passes its own on, its edit ended
+        /// first (else its text would be committed over the day picked). When the first click laid
+        /// the control over the cell, the second falls on it as a single click. Also used by
+        /// frmRevisionSet's filter grid.
+        /// </summary>
+        internal static void DoubleClickThroughEditor(DataGridView grid, DataGridViewCellMouseEventHandler doubleClick)
+        {
             int cellMouseDown = 0;
-            dgData.CellMouseDown += delegate { cellMouseDown = Environment.TickCount; };
-            dgData.ControlAdded += delegate(object s, ControlEventArgs c)
+            grid.CellMouseDown += delegate { cellMouseDown = Environment.TickCount; };
+            grid.ControlAdded += delegate(object s, ControlEventArgs c)
             {
                 c.Control.MouseDown += delegate(object o, MouseEventArgs m)
                 {
                     if (m.Clicks < 2 && Environment.TickCount - cellMouseDown > SystemInformation.DoubleClickTime) return;
-                    dgData.EndEdit();
-                    dgData_CellMouseDoubleClick(dgData, new DataGridViewCellMouseEventArgs(dgData.CurrentCell.ColumnIndex, dgData.CurrentCell.RowIndex, m.X, m.Y, m));
+                    grid.EndEdit();
+                    doubleClick(grid, new DataGridViewCellMouseEventArgs(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex, m.X, m.Y, m));
                 };
             };
         }
