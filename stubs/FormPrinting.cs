@@ -81,10 +81,16 @@ namespace Printing
                 // The grid: a header row, then its visible rows, columns in their shown order.
                 List<DataGridViewColumn> columns = grid.Columns.Cast<DataGridViewColumn>().Where(col => col.Visible).OrderBy(col => col.DisplayIndex).ToList();
                 float columnScale = Math.Min(scale, (pageWidth - x) / Math.Max(columns.Sum(col => col.Width), 1));
-                float height = font.GetHeight(g) + 4, top = y;
                 List<string[]> rows = new List<string[]> { columns.Select(col => col.HeaderText).ToArray() };
                 foreach (DataGridViewRow row in grid.Rows)
                     if (row.Visible && !row.IsNewRow) rows.Add(columns.Select(col => Convert.ToString(row.Cells[col.Index].FormattedValue)).ToArray());
+                // The text is as much smaller as its widest cell needs, so that a grid shrunk to the page
+                // prints it whole (Mono draws printed text some 1.4 times as wide as it measures it).
+                float needed = 1, drawn = Type.GetType("Mono.Runtime") != null ? 1.45f : 1;
+                foreach (string[] cells in rows)
+                    for (int i = 0; i < columns.Count; i++) needed = Math.Max(needed, g.MeasureString(cells[i], font).Width * drawn / Math.Max(columns[i].Width * columnScale - 2, 1));
+                font = new Font(font.FontFamily, font.SizeInPoints / needed, font.Style);
+                float height = font.GetHeight(g) + 4, top = y;
                 foreach (string[] cells in rows)
                 {
                     float left = x;
