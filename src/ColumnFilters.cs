@@ -469,7 +469,7 @@ namespace Sklad_h
             // Only cells typed as DateTime in DataSourceChanged open the calendar.
             if ((Type)dgData.Rows[e.RowIndex].Cells[e.ColumnIndex].ValueType == Type.GetType("System.DateTime"))
             {
-                frmCalendar cal = new frmCalendar();
+                using (frmCalendar cal = new frmCalendar())
                 if (cal.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     dgData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = frmCalendar.date;

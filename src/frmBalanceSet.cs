@@ -140,7 +140,7 @@ namespace Sklad_h
                     MessageBox.Show("Изберете поне един месец.", "Съобщение", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                frmBalance balance = new frmBalance(table, selected);
+                using (frmBalance balance = new frmBalance(table, selected))
                 balance.ShowDialog(this);
                 DialogResult = DialogResult.OK;
                 return;

@@ -80,7 +80,7 @@ namespace Sklad_h
             // за да излиза на първо място заставката
             Thread formsPreparation = new Thread(new ThreadStart(PrepareForm));
             formsPreparation.Start();
-            frmSplash sp = new frmSplash();
+            using (frmSplash sp = new frmSplash())
             sp.ShowDialog();
         }
 
@@ -528,13 +528,13 @@ namespace Sklad_h
 
         private void mnuEditReports_Click(object sender, EventArgs e)
         {
-            frmReportSet repSet = new frmReportSet(data);
+            using (frmReportSet repSet = new frmReportSet(data))
 
             if (repSet.ShowDialog(this) == DialogResult.OK)
             {
                 DataTable setData = repSet.GetFilterDataTable();
 
-                frmReport repData = new frmReport(data.Tables[setData.TableName], setData);
+                using (frmReport repData = new frmReport(data.Tables[setData.TableName], setData))
 
                 repData.ShowDialog(this);
             }
@@ -542,11 +542,11 @@ namespace Sklad_h
 
         private void mnuToolsRevision_Click(object sender, EventArgs e)
         {
-            frmRevisionSet revSet = new frmRevisionSet(data.Tables["Стоки"]);
+            using (frmRevisionSet revSet = new frmRevisionSet(data.Tables["Стоки"]))
 
             if (revSet.ShowDialog(this) == DialogResult.OK)
             {
-                frmRevision revForm = new frmRevision(data.Tables["Стоки"], revSet.GetFilterDataTable());
+                using (frmRevision revForm = new frmRevision(data.Tables["Стоки"], revSet.GetFilterDataTable()))
 
                 revForm.ShowDialog(this);
             }
@@ -554,7 +554,7 @@ namespace Sklad_h
 
         private void mnuToolsBalance_Click(object sender, EventArgs e)
         {
-            frmBalanceSet balSet = new frmBalanceSet(data.Tables["Печалби/Загуби"]);
+            using (frmBalanceSet balSet = new frmBalanceSet(data.Tables["Печалби/Загуби"]))
 
             balSet.ShowDialog(this);
         }
@@ -644,7 +644,7 @@ namespace Sklad_h
 
         private void mnuToolsSettings_Click(object sender, System.EventArgs e)
         {
-            frmSettings fS = new frmSettings();
+            using (frmSettings fS = new frmSettings())
             if (fS.ShowDialog(this) == DialogResult.OK)
             {
                 dgData.Font = dgData.DefaultCellStyle.Font = settings.tableFont;
@@ -654,7 +654,7 @@ namespace Sklad_h
 
         private void mnuHelpAbout_Click(object sender, System.EventArgs e)
         {
-            frmAbout fA = new frmAbout();
+            using (frmAbout fA = new frmAbout())
             fA.ShowDialog();
         }
 
@@ -844,7 +844,7 @@ namespace Sklad_h
             // has made the grid read-only.
             if (table.Columns[ind].DataType == typeof(DateTime) && !table.Columns[ind].ReadOnly && !dgData.ReadOnly)
             {
-                frmCalendar fC = new frmCalendar();
+                using (frmCalendar fC = new frmCalendar())
                 if (fC.ShowDialog() == DialogResult.OK)
                 {
                     dgData[e.ColumnIndex, e.RowIndex].Value = frmCalendar.date;

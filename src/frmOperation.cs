@@ -955,7 +955,7 @@ namespace Sklad_h {
 
 		private void lblCaption_Click(object sender, EventArgs e)
 		{
-			frmInput dlg = new frmInput("Заглавие на документа", lblCaption.Text);
+			using (frmInput dlg = new frmInput("Заглавие на документа", lblCaption.Text))
 			if (dlg.ShowDialog() == DialogResult.OK)
 				lblCaption.Text = frmInput.DialogText;
 		}

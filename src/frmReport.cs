@@ -134,7 +134,7 @@ namespace Sklad_h
             {
                 int numColumns = table.Columns.Count;
 
-                frmColumns Forma = new frmColumns(this.table, this.columns);
+                using (frmColumns Forma = new frmColumns(this.table, this.columns))
                 // Visibility is reapplied from the array after the dialog closes.
                 Forma.ShowDialog(this);
 

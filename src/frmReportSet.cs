@@ -146,7 +146,7 @@ namespace Sklad_h
             // Only date cells open the calendar.
             if (this.dgData.Rows[e.RowIndex].Cells[e.ColumnIndex].ValueType == Type.GetType("System.DateTime"))
             {
-                frmCalendar cal = new frmCalendar();
+                using (frmCalendar cal = new frmCalendar())
                 if (cal.ShowDialog() == DialogResult.OK)
                 {
                     this.dgData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = frmCalendar.date;

@@ -39,15 +39,16 @@ namespace Sklad_h.Tests
             return main;
         }
 
-        // Dialogs the program leaves undisposed; under Mono their finalizers fail when the test domain
-        // unloads (the runner then ends with no summary), so those met are disposed on Close.
-        public static readonly List<Form> Met = new List<Form>();
+        // The program's dialogs met: it disposes each once it is closed (under Mono a finalizer fails at
+        // exit), which Close checks; it disposes those left, else the runner ends with no summary.
+        static readonly List<Form> Met = new List<Form>();
         static readonly List<Timer> Waiting = new List<Timer>();
 
         /// <summary>Closes the main window the way the user does, answering the save question.</summary>
         public static void Close(frmMain main, DialogResult answer = DialogResult.No)
         {
-            Met.ForEach(f => f.Dispose());
+            List<Form> undisposed = Met.FindAll(f => !f.IsDisposed);
+            undisposed.ForEach(f => f.Dispose());
             Met.Clear();
             // Steps a failed test left waiting would take the close question.
             Waiting.ForEach(t => t.Stop());
@@ -58,6 +59,7 @@ namespace Sklad_h.Tests
             Exception[] thrown = Thrown.ToArray();
             Thrown.Clear();
             Assert.Empty(thrown);
+            Assert.Empty(undisposed);
         }
 
         static void Record(object sender, System.Threading.ThreadExceptionEventArgs e) { Thrown.Add(e.Exception); }
@@ -127,6 +129,7 @@ namespace Sklad_h.Tests
                 {
                     if (seen.Contains(f) || !f.Visible || !f.Modal) continue;
                     seen.Add(f);
+                    if (f.GetType().Assembly == typeof(frmMain).Assembly) Met.Add(f);
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     if (text != null) texts.Add((string)text.GetValue(f));
                     if (step < steps.Length) steps[step++](f);

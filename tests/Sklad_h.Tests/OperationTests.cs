@@ -302,7 +302,6 @@ namespace Sklad_h.Tests
 
                 App.Modal(f =>
                 {
-                    App.Met.Add(f);
                     ((TextBox)App.Get(f, "txtCaption")).Text = "Разписка 15";
                     App.Click(f, "Button_Click", App.Get(f, "pbOK"));
                 });

@@ -18,12 +18,6 @@ namespace Sklad_h.Tests
             f.BeginInvoke(new MethodInvoker(() => App.Call(f, "Button_Click", App.Get(f, button), EventArgs.Empty)));
         }
 
-        // The menus leave their dialogs undisposed: App.Close disposes those met.
-        static Action<Form> Met(Action<Form> step)
-        {
-            return f => { App.Met.Add(f); step(f); };
-        }
-
         static void Set(object target, string field, object value)
         {
             target.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(target, value);
@@ -41,18 +35,18 @@ namespace Sklad_h.Tests
             List<string> months = null;
             try
             {
-                App.Modal(Met(f =>
+                App.Modal(f =>
                 {
                     CheckedListBox list = (CheckedListBox)App.Get(f, "clbMonths");
                     months = list.Items.Cast<string>().ToList();
                     list.SetItemChecked(0, true);
                     list.SetItemChecked(1, true);
                     Press(f, "pbOK");
-                }), Met(f =>
+                }, f =>
                 {
                     series = ((Charting.Series[])App.Get(App.Get(f, "chart"), "series")).ToList();
                     f.DialogResult = DialogResult.OK;
-                }));
+                });
                 App.Click(main, "mnuToolsBalance_Click");
                 Assert.Equal(new[] { "03.2025", "04.2025", "05.2025" }, months);
                 Assert.Equal(2, series.Count);
@@ -131,7 +125,7 @@ namespace Sklad_h.Tests
                 Font before = frmMain.settings.tableFont;
                 foreach (string button in new[] { "pbCancel", "pbOK" })
                 {
-                    App.Modal(Met(f =>
+                    App.Modal(f =>
                     {
                         // What the font and colour dialogs leave behind.
                         Set(f, "tableFont", font);
@@ -139,7 +133,7 @@ namespace Sklad_h.Tests
                         Set(f, "foreColor", Color.Red);
                         ((NumericUpDown)App.Get(f, "nudAutoSave")).Value = 3;
                         App.Call(f, "Button_Click", App.Get(f, button), EventArgs.Empty);
-                    }));
+                    });
                     App.Click(main, "mnuToolsSettings_Click");
                     if (button != "pbCancel") break;
                     Assert.Same(before, frmMain.settings.tableFont);
@@ -180,11 +174,11 @@ namespace Sklad_h.Tests
             string[] texts = null;
             try
             {
-                App.Modal(Met(f =>
+                App.Modal(f =>
                 {
                     texts = new[] { ((Label)App.Get(f, "lblName")).Text, ((Label)App.Get(f, "lblVersion")).Text };
                     App.Call(f, "Button_Click", App.Get(f, "pbOK"), EventArgs.Empty);
-                }));
+                });
                 App.Click(main, "mnuHelpAbout_Click");
                 Assert.Equal(new[] { "Скл@д 2006 Хоби", "Версия " + typeof(frmMain).Assembly.GetName().Version }, texts);
             }
