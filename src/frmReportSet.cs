@@ -29,6 +29,13 @@ namespace Sklad_h
         /// </summary>
         internal static void DoubleClickThroughEditor(DataGridView grid, DataGridViewCellMouseEventHandler doubleClick)
         {
+            // Mono rounds each Fill column's width on its own, and columns a pixel wider than the grid
+            // scroll it a whole column sideways when the last one is clicked: that one gives the pixel up.
+            grid.ColumnWidthChanged += delegate
+            {
+                DataGridViewColumn last = grid.Columns[grid.Columns.Count - 1];
+                if (grid.DisplayedColumnCount(false) < grid.Columns.Count && last.Width > last.MinimumWidth) last.Width--;
+            };
             int cellMouseDown = 0;
             grid.CellMouseDown += delegate { cellMouseDown = Environment.TickCount; };
             grid.ControlAdded += delegate(object s, ControlEventArgs c)

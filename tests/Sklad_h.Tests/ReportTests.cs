@@ -61,7 +61,9 @@ namespace Sklad_h.Tests
             App.Modal(c => { ((MonthCalendar)App.Get(c, "cal")).SetDate(day); App.Click(c, "btnOK_Click"); });
             // One double click: the first click puts the cell in edit, the second falls on its editing control.
             System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(2, row, false);
-            App.Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0));
+            System.Drawing.Point aim = new System.Drawing.Point(cell.X + cell.Width / 2, cell.Y + 5);
+            App.Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, aim.X, aim.Y, 0));
+            Assert.True(grid.EditingControl.Bounds.Contains(aim), "the grid scrolled sideways");
             App.Call(grid.EditingControl, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
         }
 
