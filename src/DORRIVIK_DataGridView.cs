@@ -56,6 +56,7 @@ namespace Sklad_h
         // was typed into it.
         private IEditableObject added;
         private bool edited, busy, drop;
+        private static readonly PropertyInfo editingRow = typeof(DataGridView).GetProperty("EditingRow", BindingFlags.Instance | BindingFlags.NonPublic);
 
         private CurrencyManager Manager
         {
@@ -84,6 +85,15 @@ namespace Sklad_h
             // An item added to the list before the new item (frmEdit) moves it down a row: the
             // current cell follows it.
             bool follows = added != null && cm != null && rowIndex < cm.Count && cm.List[rowIndex] == added;
+            // The list moves to its first item before the grid has the item's row (a document read
+            // from a file), which left the current cell in Mono's new row: the move waits for that row.
+            if (cm != null && !follows && rowIndex < cm.Count && rowIndex < Rows.Count && Rows.SharedRow(rowIndex) == editingRow.GetValue(this, null))
+            {
+                ListChangedEventHandler rowAdded = null;
+                rowAdded = delegate { cm.ListChanged -= rowAdded; CurrentCell = this[columnIndex, rowIndex]; };
+                cm.ListChanged += rowAdded;
+                return false;
+            }
             try
             {
                 if (removing)

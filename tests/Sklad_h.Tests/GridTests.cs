@@ -184,7 +184,7 @@ namespace Sklad_h.Tests
             string name = App.Dir + "grid.dst";
             try
             {
-                frmOperation op = Document(main, "Доставка", 3800);
+                frmOperation op = Document(main, "Доставка", 3800, 3900);
                 DataGridView g = op.Controls.Find("dgData", true).OfType<DataGridView>().Single();
                 File.Delete(name);
                 App.FileDialog("Save", name);
@@ -193,6 +193,12 @@ namespace Sklad_h.Tests
                 App.Click(op, "openToolStripButton_Click");
                 Application.DoEvents();
                 Assert.Same(g, g.CurrentCell.DataGridView);
+                // The first click, on the new row, starts a line there; the opened lines keep their values.
+                Rectangle cell = g.GetCellDisplayRectangle(g.Columns["Баркод"].Index, g.NewRowIndex, false);
+                App.Call(g, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0));
+                Assert.Equal(new[] { 2, 2 }, new[] { g.CurrentCell.RowIndex, frmOperation.table.Rows.Count });
+                Assert.All(g.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("", r.ErrorText));
+                Assert.Equal(new object[] { 3800L, 3900L }, frmOperation.table.Rows.Cast<DataRow>().Select(r => r["Баркод"]));
                 g.CurrentCell = g["Дост кол", 0];
                 g.BeginEdit(true);
                 Assert.Equal("2", g.EditingControl.Text);
