@@ -277,6 +277,9 @@ namespace Sklad_h
             if (dgData.CurrentCell != null && dgData.EditingControl != null && !dgData.IsCurrentCellInEditMode)
             {
                 dgData.CurrentCell.DetachEditingControl();
+                // The box may have had the focus (a switch by the toolbar combo focuses the grid first):
+                // the grid takes it, also when the new first cell is read-only and no edit begins.
+                dgData.Focus();
                 dgData_CellEnter(dgData, null);
             }
 

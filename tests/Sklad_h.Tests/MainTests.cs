@@ -65,6 +65,8 @@ namespace Sklad_h.Tests
                 Assert.False(main.dgData.AllowUserToAddRows);
                 Assert.False(main.dgData.AllowUserToDeleteRows);
                 Assert.Null(main.dgData.EditingControl);
+                // The keys (Ctrl+S, the arrows) go to the grid, though the edit box of Партньори had the focus.
+                Assert.True(main.dgData.Focused);
                 // Каса cannot be edited through the edit dialog either.
                 Assert.Contains("само за четене", App.Messages().Concat(new[] { Run(() => App.Click(main, "mnuEditEdit_Click")) }).First());
                 combo.SelectedItem = "Стоки";
