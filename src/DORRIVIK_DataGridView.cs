@@ -302,6 +302,25 @@ namespace Sklad_h
             if (mono && AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.AllCells) AutoResizeColumns(AutoSizeColumnsMode);
         }
 
+        // Mono sizes no column to a wider value the program writes into the shown rows (a document
+        // posted into Стоки): the AllCells columns grow to it, as on .NET.
+        private CurrencyManager watched;
+
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            base.OnDataBindingComplete(e);
+            if (watched != null) watched.ListChanged -= ListChanged;
+            watched = Manager;
+            if (watched != null) watched.ListChanged += ListChanged;
+        }
+
+        private void ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.AllCells || e.NewIndex < 0 || e.NewIndex >= Rows.Count) return;
+            foreach (DataGridViewColumn column in Columns)
+                if (column.Visible && Rows[e.NewIndex].Cells[column.Index].PreferredSize.Width > column.Width) AutoResizeColumn(column.Index);
+        }
+
         // Mono binds a column to its field only when the column is added, not when its
         // DataPropertyName is set afterwards (the cells then neither show nor store the field).
         protected override void OnColumnDataPropertyNameChanged(DataGridViewColumnEventArgs e)

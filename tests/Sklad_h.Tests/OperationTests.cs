@@ -162,6 +162,8 @@ namespace Sklad_h.Tests
                 Assert.Equal(4.21f, stock["Цена"]);
                 Assert.Equal(4f, stock["Цена-база"]);
                 Assert.Equal("П1", stock["Доставчик"]);
+                // The main grid shows Стоки: its Дата column grows to the date posted.
+                Assert.True(main.dgData.Columns["Дата"].Width >= main.dgData.Rows[0].Cells["Дата"].PreferredSize.Width);
                 // Old price and stock, the received ones, the new ones, the difference on the old stock.
                 DataRow prices = d.Tables["Доставни цени"].Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { 2f, 10, 4.2f, 5, 2.73f, 15 }, prices.ItemArray.Skip(3).Take(6).ToArray());
