@@ -52,6 +52,8 @@ namespace Sklad_h
                 }
                 dv.RowFilter = expression;
                 dgData.DataSource = dv;
+                // As in frmReport: under Mono the cells have their values once the form loads.
+                if (Type.GetType("Mono.Runtime") != null) Load += delegate { dgData.AutoResizeColumns(); };
             }
             catch (Exception mes)
             {
