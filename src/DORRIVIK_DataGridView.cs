@@ -28,6 +28,13 @@ namespace Sklad_h
         protected override bool ProcessDialogKey(Keys keyData)
         {
             if (keyData == Keys.Enter && !StandardEnter) return MoveToNextCell();
+            // Mono's Escape hides the edit box that had the focus and hands the focus to nothing: the
+            // grid keeps it, as on .NET.
+            if (keyData == Keys.Escape && mono && ProcessEscapeKey(keyData))
+            {
+                Focus();
+                return true;
+            }
             try { return base.ProcessDialogKey(keyData); }
             catch (Exception e) when (mono) { return Failed(e); }
         }

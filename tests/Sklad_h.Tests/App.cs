@@ -88,6 +88,20 @@ namespace Sklad_h.Tests
             });
         }
 
+        /// <summary>
+        /// Presses a key on the focused control as Mono's message loop hands it on: first to the control's
+        /// key processing (ProcessCmdKey, ProcessDialogKey), then, if none took it, as its KeyDown.
+        /// </summary>
+        public static void Press(Keys key)
+        {
+            Type xplat = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI"), msg = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
+            IntPtr focus = (IntPtr)xplat.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            Message m = Message.Create(focus, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (Control.FromHandle(focus).PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+                xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null).Invoke(null, new object[] { focus, Enum.ToObject(msg, 0x100), (IntPtr)key, IntPtr.Zero });
+            Application.DoEvents();
+        }
+
         public static data Data(Form form) { return (data)Get(form, "data"); }
 
         public static object Get(object target, string field)

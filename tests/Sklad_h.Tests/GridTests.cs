@@ -101,6 +101,26 @@ namespace Sklad_h.Tests
         }
 
         [Fact]
+        public void Escape_InAnEditedCell_TheGridKeepsTheKeys()
+        {
+            frmMain main = App.Start();
+            try
+            {
+                App.Data(main).Tables["Партньорски групи"].Rows.Add("G1");
+                App.Data(main).Tables["Партньорски групи"].Rows.Add("G2");
+                DataGridView g = Show(main, "Партньорски групи");
+                g.CurrentCell = g[1, 0];
+                Assert.True(g.EditingControl.Focused);
+                App.Press(Keys.Escape);
+                Assert.False(g.IsCurrentCellInEditMode);
+                Assert.True(g.Focused);
+                App.Press(Keys.Down);
+                Assert.Equal(1, g.CurrentCell.RowIndex);
+            }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
         public void NewRow_WithAnError_TheTableSwitchShowsTheOtherTable()
         {
             frmMain main = App.Start();
