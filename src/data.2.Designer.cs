@@ -135,14 +135,14 @@ namespace Sklad_h {
             this.Реализация_TID.Кол_в_опакColumn.Expression = "Parent.[Кол в опак]";
             this.Реализация_TID.Ед_ценаColumn.Expression = "Parent.[Цена]/1.2";
             this.Реализация_TID.Обща_отстъпкаColumn.Expression = "[Отстъпка]+[Доп отстъпка]+[Отстъпка-ред]+[Доп отстъпка-ред]";
-            this.Реализация_TID.Прод_ценаColumn.Expression = "[Ед цена]*(1-([Обща отстъпка]+[Отстъпка-ред])/100.0)*(1+[ДДС %]/100.0)";
+            this.Реализация_TID.Прод_ценаColumn.Expression = "[Ед цена]*(1-[Обща отстъпка]/100.0)*(1+[ДДС %]/100.0)";
             this.Реализация_TID.Сума_TIDColumn.Expression = "[Прод кол]*[Прод цена]";
             this.Фактура_TID._Номенкл__Column.Expression = "Parent.[Номенкл №]";
             this.Фактура_TID.НазваниеColumn.Expression = "Parent.[Название]";
             this.Фактура_TID.Кол_в_опакColumn.Expression = "Parent.[Кол в опак]";
             this.Фактура_TID.Ед_ценаColumn.Expression = "Parent.[Цена]/1.2";
             this.Фактура_TID.Обща_отстъпкаColumn.Expression = "[Отстъпка]+[Доп отстъпка]+[Отстъпка-ред]+[Доп отстъпка-ред]";
-            this.Фактура_TID.Прод_ценаColumn.Expression = "[Ед цена]*(1-([Обща отстъпка]+[Отстъпка-ред])/100.0)*(1+[ДДС %]/100.0)";
+            this.Фактура_TID.Прод_ценаColumn.Expression = "[Ед цена]*(1-[Обща отстъпка]/100.0)*(1+[ДДС %]/100.0)";
             this.Фактура_TID.Сума_TIDColumn.Expression = "[Прод кол]*[Прод цена]";
         }
         

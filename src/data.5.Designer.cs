@@ -403,7 +403,7 @@ namespace Sklad_h {
                 this.Кол_в_опакColumn.Expression = "Parent.[Кол в опак]";
                 this.Ед_ценаColumn.Expression = "Parent.[Цена]/1.2";
                 this.Обща_отстъпкаColumn.Expression = "[Отстъпка]+[Доп отстъпка]+[Отстъпка-ред]+[Доп отстъпка-ред]";
-                this.Прод_ценаColumn.Expression = "[Ед цена]*(1-([Обща отстъпка]+[Отстъпка-ред])/100.0)*(1+[ДДС %]/100.0)";
+                this.Прод_ценаColumn.Expression = "[Ед цена]*(1-[Обща отстъпка]/100.0)*(1+[ДДС %]/100.0)";
                 this.Сума_TIDColumn.Expression = "[Прод кол]*[Прод цена]";
             }
             
@@ -874,7 +874,7 @@ namespace Sklad_h {
                 this.Кол_в_опакColumn.Expression = "Parent.[Кол в опак]";
                 this.Ед_ценаColumn.Expression = "Parent.[Цена]/1.2";
                 this.Обща_отстъпкаColumn.Expression = "[Отстъпка]+[Доп отстъпка]+[Отстъпка-ред]+[Доп отстъпка-ред]";
-                this.Прод_ценаColumn.Expression = "[Ед цена]*(1-([Обща отстъпка]+[Отстъпка-ред])/100.0)*(1+[ДДС %]/100.0)";
+                this.Прод_ценаColumn.Expression = "[Ед цена]*(1-[Обща отстъпка]/100.0)*(1+[ДДС %]/100.0)";
                 this.Сума_TIDColumn.Expression = "[Прод кол]*[Прод цена]";
             }
             

@@ -37,14 +37,15 @@ namespace Sklad_h
         private static readonly char FalseDecPoint = ',';
 
         /// <summary>
-        /// Parses a dot-decimal string with the current culture. If that throws, the culture uses a
-        /// comma, so the two separators are swapped.
+        /// Parses a dot-decimal string with the current culture. If that throws, or reads another
+        /// number (a dot that groups thousands), the culture uses a comma, so the two separators are
+        /// swapped.
         /// </summary>
         static frmEdit()
         {
             try
             {
-                Convert.ToDouble("0.5");
+                if (Convert.ToDouble("0.5") != 0.5) throw new FormatException();
             }
             catch
             {
@@ -136,7 +137,7 @@ namespace Sklad_h
                 lblLocation = i == (count - 1) / 2 ? new Point(lblLocation.X + h_space, top) : new Point(lblLocation.X, lblLocation.Y + this.lbl[i].Height + 8);
             }
             // Width is 8*2 + 140 + 280 + 120 + 20 = 576.
-            this.Size = new Size(left * 2 + e_width + h_space + l_width + 20, this.lbl[count / 2 - 1].Location.Y + (int)(panButtons.Height * 2.5));
+            this.Size = new Size(left * 2 + e_width + h_space + l_width + 20, this.lbl[Math.Max(count / 2 - 1, 0)].Location.Y + (int)(panButtons.Height * 2.5));
             this.Controls.AddRange(this.lbl);
 
             txt = new TextBox[count];
@@ -157,7 +158,7 @@ namespace Sklad_h
                     CheckBox chk = new CheckBox();
                     chk.Location = txtLocation;
                     chk.Text = "";
-                    if (row != null) chk.Checked = (bool)row[i];
+                    if (row != null) chk.Checked = row[i].Equals(true);
                     chk.Tag = i;
                     this.Controls.Add(chk);
                 }
@@ -249,7 +250,8 @@ namespace Sklad_h
 
                 // The first parent column is both shown and stored.
                 this.cmb[i].ValueMember = this.cmb[i].DisplayMember = rel.ParentColumns[0].ColumnName;
-                if (row != null)
+                // A row with no parent (an empty key) leaves the combo on its first item.
+                if (row != null && row.GetParentRow(rel) != null)
                 {
                     this.cmb[i].Tag = row.GetParentRow(rel)[rel.ParentColumns[0].ColumnName].ToString();
                 }
@@ -288,10 +290,12 @@ namespace Sklad_h
             }
             try
             {
-                // Only editable, non-computed columns are copied into the existing row. With no
-                // row, or with "new record" ticked, the collected row is added instead.
+                // Only editable, non-computed columns are copied into the existing row, in one edit
+                // that a failing column cancels whole. With no row, or with "new record" ticked, the
+                // collected row is added instead.
                 if (this.row != null && this.chkNew.Checked == false)
                 {
+                    this.row.BeginEdit();
                     for (int i = 0; i < count; i++)
                     {
                         if (!this.table.Columns[i].ReadOnly && this.table.Columns[i].Expression.Length == 0)
@@ -299,13 +303,14 @@ namespace Sklad_h
                             this.row[i] = newRow[i];
                         }
                     }
+                    this.row.EndEdit();
                 }
                 else
                 {
                     this.table.Rows.Add(newRow);
                 }
             }
-            catch (Exception ex) { MessageBox.Show(ex.Message, "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error); return false; }
+            catch (Exception ex) { if (this.row != null && this.row.HasVersion(DataRowVersion.Proposed)) this.row.CancelEdit(); MessageBox.Show(ex.Message, "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error); return false; }
             return true;
         }
 

@@ -78,10 +78,12 @@ namespace Sklad_h
             InitializeMainMenu();
 
             // за да излиза на първо място заставката
-            Thread formsPreparation = new Thread(new ThreadStart(PrepareForm));
-            formsPreparation.Start();
+            // The data is loaded on this thread, which owns the controls, once the splash is painted.
             using (frmSplash sp = new frmSplash())
-            sp.ShowDialog();
+            {
+                sp.Shown += delegate { sp.Refresh(); PrepareForm(); };
+                sp.ShowDialog();
+            }
         }
 
         private void PrepareForm()
@@ -322,8 +324,11 @@ namespace Sklad_h
             OleDbCommandBuilder cmdBuilder = new OleDbCommandBuilder(da);
             cmdBuilder.QuotePrefix = "[";
             cmdBuilder.QuoteSuffix = "]";
-            da.Update(table);
-            conn.Close();
+            try
+            {
+                da.Update(table);
+            }
+            finally { conn.Close(); }
         }
 
         private void ReadDataTable(DataTable table)
@@ -635,11 +640,12 @@ namespace Sklad_h
             }
             DataRow row = null;
             // row stays null when there is no current cell, when the index is not below the
-            // table's row count, or when the row is deleted. In those cases frmEdit receives null.
+            // table's row count (which counts deleted rows), when the cell is on the new row, or
+            // when the row is deleted. In those cases frmEdit receives null.
             if (dgData.CurrentCell != null && dgData.CurrentCell.RowIndex < table.Rows.Count)
             {
-                row = ((DataRowView)dgData.CurrentCell.OwningRow.DataBoundItem).Row;
-                if (row.RowState == DataRowState.Deleted) row = null;
+                row = dgData.CurrentCell.OwningRow.DataBoundItem == null ? null : ((DataRowView)dgData.CurrentCell.OwningRow.DataBoundItem).Row;
+                if (row != null && row.RowState == DataRowState.Deleted) row = null;
             }
             using (frmEdit fED = new frmEdit(table, row))
                 fED.ShowDialog();
@@ -808,7 +814,7 @@ namespace Sklad_h
                 settings.SaveSettings();
             }
 
-            if (OperationForm != null)
+            if (OperationForm != null && !e.Cancel)
             {
                 OperationForm.Close();
             }
@@ -838,7 +844,7 @@ namespace Sklad_h
 
         private void dgData_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex < 0) return;
+            if (e.ColumnIndex < 0 || e.RowIndex < 0) return;
             // With reordered "Стоки" columns the grid index differs from the table ordinal, so the
             // column is looked up by name.
             int ind = dgData.AllowUserToOrderColumns ? table.Columns[dgData.Columns[e.ColumnIndex].Name].Ordinal : e.ColumnIndex;

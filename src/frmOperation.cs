@@ -1505,7 +1505,7 @@ namespace Sklad_h {
 
 				string Extension = Path.GetExtension(dlgOpen.FileName).Remove(0, 1);
 				try {
-					XmlTextReader reader = new XmlTextReader(dlgOpen.FileName);
+					using (XmlTextReader reader = new XmlTextReader(dlgOpen.FileName)) {
 					// With no resolver, the reader does not fetch external DTDs or entities.
 					reader.XmlResolver = null;
 					// Reads up to the first element whose name ends in "TID", which is the table
@@ -1516,6 +1516,7 @@ namespace Sklad_h {
 					}
 					while (!reader.LocalName.EndsWith("TID"));
 					TableExtension = reader.LocalName;
+					}
 				} catch (Exception) {
 					MessageBox.Show("Неуспешно отваряне на файла.", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error); return;
 				}

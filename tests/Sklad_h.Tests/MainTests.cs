@@ -114,6 +114,48 @@ namespace Sklad_h.Tests
                 Assert.Equal("Кисело мляко", d.Tables["Стоки"].Rows[0]["Название"]);
                 Assert.Equal(7.5f, d.Tables["Стоки"].Rows[0]["Цена"]);
                 Assert.True(edit.IsDisposed);
+                // A double click on the date column's header (row -1, as .NET raises it) sets no date.
+                App.Modal(f => App.Click(f, "btnOK_Click"));
+                App.Call(main, "dgData_CellDoubleClick", main.dgData, new DataGridViewCellEventArgs(dateColumn, -1));
+                Assert.Equal(new DateTime(2026, 3, 9), d.Tables["Стоки"].Rows[0]["Дата"]);
+            }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
+        public void EditDialog_OpensOnAnEmptyFlagOrParent_AFailedOKChangesNothing()
+        {
+            frmMain main = App.Start();
+            data d = App.Data(main);
+            d.Tables["Стопански организации"].Rows.Add(new object[] { "О1", "123", "BG123", "Фирма", "София", "ул. 1", "02", "", DBNull.Value });
+            d.Tables["Партньори"].Rows.Add(new object[] { "П1", "456", 456L, "Партньор", "Пловдив", "ул. 2", "032", "", "", 4000, "", DBNull.Value });
+            List<Form> opened = new List<Form>();
+            Action<string> edit = table =>
+            {
+                ((ToolStripComboBox)App.Get(main, "tbcTable")).SelectedItem = table;
+                App.Click(main, "mnuEditEdit_Click");
+            };
+            try
+            {
+                bool vat = true;
+                App.Modal(f => { opened.Add(f); vat = f.Controls.OfType<CheckBox>().Single(c => c.Tag != null).Checked; f.DialogResult = DialogResult.Cancel; });
+                edit("Стопански организации");
+                Assert.False(vat);
+
+                // With no partner group the group cannot be set: the changed name does not stay either.
+                List<string> error = null;
+                App.Modal(f =>
+                {
+                    opened.Add(f);
+                    f.Controls.OfType<TextBox>().First(b => (b.Tag as int?) == 3).Text = "Нов";
+                    error = App.Messages();
+                    App.Click(f, "Button_Click", App.Get(f, "pbOK"));
+                    App.Click(f, "Button_Click", App.Get(f, "pbCancel"));
+                });
+                edit("Партньори");
+                Assert.Single(error);
+                Assert.Equal("Партньор", d.Tables["Партньори"].Rows[0]["Организация"]);
+                Assert.Equal(2, opened.Count);
             }
             finally { App.Close(main); }
         }
@@ -127,7 +169,12 @@ namespace Sklad_h.Tests
             AddGoods(d, 3800, "Мляко");
             d.Tables["Печалби/Загуби"].Rows.Add(new object[] { null, "Доставка", "Д1", 3800L, 2.5f, new DateTime(2026, 2, 1, 10, 30, 0) });
             App.Click(main, "mnuFileSave_Click");
+            // A save that fails (the row was changed in the file meanwhile) leaves the file closed, so the
+            // next save works.
+            Process("sqlite3", "\"" + App.Dir + "data.mdb\" \"UPDATE [Стоки] SET [Название] = 'x'\"");
             d.Tables["Стоки"].Rows[0]["Название"] = "Сирене";
+            Assert.Throws<DBConcurrencyException>(() => App.Click(main, "mnuFileSave_Click"));
+            Process("sqlite3", "\"" + App.Dir + "data.mdb\" \"UPDATE [Стоки] SET [Название] = 'Мляко'\"");
             App.Click(main, "mnuFileSave_Click");
             App.Close(main);
 

@@ -136,6 +136,11 @@ namespace Sklad_h.Tests
                 Assert.Equal(" Артикули: 1", Text(op, "lblCount"));
                 Assert.Equal("Обща сума: " + Money(20), Text(op, "lblTotal"));
                 Assert.Equal(" Сума без ДДС: " + Money(16.67), Text(op, "lblDostavka"));
+                // A line discount counts once, in the total discount that the price takes off.
+                Type(g, 0, "Отстъпка-ред", "10");
+                g.CurrentCell = g["Баркод", 0];
+                Assert.Equal(10, (float)line["Обща отстъпка"], 4);
+                Assert.Equal(3.6, (float)line["Прод цена"], 4);
                 Press(op, "pbCancel");
             }
             finally { App.Close(main); }
@@ -357,7 +362,13 @@ namespace Sklad_h.Tests
                 Assert.False(op.Visible);
                 Assert.False(main.dgData.ReadOnly);
                 Assert.Equal(readOnly, main.dgData.Columns.Cast<DataGridViewColumn>().Select(c => c.ReadOnly).ToArray());
-                Assert.NotNull(App.Open(main, "Фактура"));
+                Assert.NotNull(op = App.Open(main, "Фактура"));
+                // Closing the main window and cancelling its save question keeps the document open too.
+                App.Modal(f => f.DialogResult = DialogResult.Cancel);
+                main.Close();
+                Application.DoEvents();
+                Assert.True(main.Visible);
+                Assert.True(op.Visible);
             }
             finally { App.Close(main); }
         }
