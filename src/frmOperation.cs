@@ -915,6 +915,8 @@ namespace Sklad_h {
 		}
 
 		private void ApplyPartner(DataRow group, bool Nadcenka) {
+			// A partner with no group has no terms of its own: the lines keep theirs.
+			if (group == null) return;
 			table.Columns["Отстъпка"].DefaultValue = group["Отстъпка"];
 			table.Columns["Доп отстъпка"].DefaultValue = group["Доп отстъпка"];
 			table.Columns["Отстъпка-ред"].DefaultValue = group["Отстъпка-ред"];

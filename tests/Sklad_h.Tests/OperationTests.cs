@@ -96,6 +96,10 @@ namespace Sklad_h.Tests
                         Assert.Equal(": Друга", res[2].Text);
                         Assert.Equal(new[] { "Петър Георгиев" }, ((ComboBox)App.Get(op, "cbMaker")).Items.Cast<string>().ToArray());
                         Assert.Equal(0, Convert.ToInt32(frmOperation.table.Columns["ДДС %"].DefaultValue));
+                        // A partner with no group: its data, and the lines keep their terms.
+                        d.Tables["Партньори"].Rows.Add(new object[] { "П2", "", 0L, "Без група", "", "", "", "", "", 0, "", DBNull.Value });
+                        ((ComboBox)App.Get(op, "cb2")).SelectedIndex = 1;
+                        Assert.Equal(": Без група", res[9].Text);
                     }
                     Press(op, "pbCancel");
                 }
