@@ -730,8 +730,8 @@ namespace Sklad_h
                 // total for sales.
                 stRow[columnName] = tRow.kol + Convert.ToSingle(stRow[columnName].ToString());
                 // "Дата" only moves forward; an operation with an earlier date leaves it
-                // unchanged.
-                if ((DateTime)stRow["Дата"] < frmOperation.date) stRow["Дата"] = frmOperation.date;
+                // unchanged. Goods with no date take the operation's.
+                if (stRow["Дата"] == DBNull.Value || (DateTime)stRow["Дата"] < frmOperation.date) stRow["Дата"] = frmOperation.date;
             }
 
             // Autosave runs after every autoSave-th completed operation; with autoSave 3 it saves

@@ -1042,7 +1042,9 @@ namespace Sklad_h {
 		private void Button_Click(object sender, EventArgs e) {
 			PictureBox btn = (PictureBox)sender;
 			if (btn.Name.Equals("pbOK")) {
-				// Posting runs before Close, while the grid and combos still hold the document.
+				// Posting runs before Close, while the grid and combos still hold the document; the
+				// value still in its cell is committed first.
+				dgData.EndEdit();
 				UpdateTables();
 				Close();
 			} else {
@@ -1168,8 +1170,10 @@ namespace Sklad_h {
 			float BalanceDolj, Balance;
 
 			// Lines deleted since the last AcceptChanges (a combo change, Print, Open) stay in
-			// Rows as deleted rows, which cannot be read: committing drops them.
+			// Rows as deleted rows, which cannot be read: committing drops them. The status labels,
+			// which the amount is read back from below, are rebuilt from the committed lines.
 			table.AcceptChanges();
+			UpdateStatus();
 			int i, n;
 			int count = table.Rows.Count;
 			int sign = 1;
@@ -1434,13 +1438,12 @@ namespace Sklad_h {
 			{
 				table.Clear();
 
-				int i = 0;
 				DataGridView dgv = MainForm.dgData;
-				// Restores the main grid's per-column ReadOnly flags from the saved ReadOnly
-				// array, matched by column position.
+				// Restores the main grid's per-column ReadOnly flags from the columns of the table it
+				// shows now, which may not be the one shown when the document opened.
 				dgv.ReadOnly = false;
 				foreach (DataGridViewColumn c in dgv.Columns)
-					c.ReadOnly = ReadOnly[i++];
+					c.ReadOnly = ((DataSet)dgv.DataSource).Tables[dgv.DataMember].Columns[c.DataPropertyName].ReadOnly;
 
 				frmMain.OperationForm = null;
 			}

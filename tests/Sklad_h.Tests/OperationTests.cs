@@ -157,10 +157,14 @@ namespace Sklad_h.Tests
             data d = Fill(main);
             try
             {
-                Line(d, "Покупка", 3800, 5, 3.5f);
+                Line(d, "Покупка", 3800, 1, 3.5f);
+                // Goods added with no date take the date posted.
+                d.Tables["Стоки"].Rows[0]["Дата"] = DBNull.Value;
                 frmOperation op = App.Open(main, "Покупка");
                 // 3.50 with 20 % VAT is 4.20; the group's 10 % markup makes 4.62.
-                Assert.Equal("Сума доставка: " + Money(21), Text(op, "lblDostavka"));
+                Assert.Equal("Сума доставка: " + Money(4.2), Text(op, "lblDostavka"));
+                // The quantity changed in the same line, still in its cell when OK is pressed, is posted.
+                Type((DataGridView)App.Get(op, "dgData"), 0, "Дост кол", "5");
                 Press(op, "pbOK");
                 Assert.Null(frmMain.OperationForm);
                 DataRow stock = d.Tables["Стоки"].Rows[0];
@@ -171,6 +175,7 @@ namespace Sklad_h.Tests
                 Assert.Equal(4.21f, stock["Цена"]);
                 Assert.Equal(4f, stock["Цена-база"]);
                 Assert.Equal("П1", stock["Доставчик"]);
+                Assert.Equal(DateTime.Today, ((DateTime)stock["Дата"]).Date);
                 // The main grid shows Стоки: its Дата column grows to the date posted.
                 Assert.True(main.dgData.Columns["Дата"].Width >= main.dgData.Rows[0].Cells["Дата"].PreferredSize.Width);
                 // Old price and stock, the received ones, the new ones, the difference on the old stock.
@@ -360,7 +365,10 @@ namespace Sklad_h.Tests
                 App.Call(op, "Button_MouseUp", App.Get(op, "pbCancel"), mouse);
                 Assert.False(main.dgData.ReadOnly);
                 Assert.Null(frmMain.OperationForm);
+                ((ToolStripComboBox)App.Get(main, "tbcTable")).SelectedItem = "Каса";
                 op = App.Open(main, "Реализация");
+                // Another table shown while the document is open: its close gives the grid that table's flags.
+                ((ToolStripComboBox)App.Get(main, "tbcTable")).SelectedItem = "Стоки";
                 op.Close();
                 Application.DoEvents();
                 Assert.False(op.Visible);
