@@ -310,7 +310,7 @@ namespace Sklad_h
                     this.table.Rows.Add(newRow);
                 }
             }
-            catch (Exception ex) { if (this.row != null && this.row.HasVersion(DataRowVersion.Proposed)) this.row.CancelEdit(); MessageBox.Show(ex.Message, "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error); return false; }
+            catch (Exception ex) { if (this.row != null && this.chkNew.Checked == false) this.row.CancelEdit(); MessageBox.Show(ex.Message, "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error); return false; }
             return true;
         }
 

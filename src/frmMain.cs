@@ -601,7 +601,7 @@ namespace Sklad_h
                 return;
             }
             ToolStripMenuItem frm = (ToolStripMenuItem)sender;
-            int i, columnsCount = dgData.Columns.Count;
+            int i;
             string name = frm.Text;
 
             // The position in the sorted Forms menu is cast to TableType. The TableType order must
@@ -611,14 +611,8 @@ namespace Sklad_h
             frmOperation.table = data.Tables[name + " TID"];
             frmOperation.index = (TableType)i;
 
-            // Takes a snapshot of the per-column read-only flags before the grid itself is made
-            // read-only for the operation.
-            frmOperation.ReadOnly = new bool[columnsCount];
-            for (i = 0; i < columnsCount; i++) // copy read-only info
-            {
-                frmOperation.ReadOnly[i] = dgData.Columns[i].ReadOnly;
-            }
-
+            // The grid is made read-only for the operation; its close gives the columns back the
+            // flags of the table then shown.
             frmOperation op = new frmOperation();
 
             dgData.ReadOnly = true;

@@ -19,7 +19,6 @@ namespace Sklad_h {
 		private Label[] res = new Label[2 * COUNT];
 		private byte KolIndex = 4;
 
-		public static bool[] ReadOnly;
 		private int RowToRemove = -1;
 		private int prevRowIndex = -1;
 		private DataSet data;
