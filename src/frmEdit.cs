@@ -134,7 +134,7 @@ namespace Sklad_h
                 this.lbl[i].Location = lblLocation;
                 // Labels after index (count-1)/2 start a second column. With 5 columns, labels 0–2
                 // go left and 3–4 go right.
-                lblLocation = i == (count - 1) / 2 ? new Point(lblLocation.X + h_space, top) : new Point(lblLocation.X, lblLocation.Y + this.lbl[i].Height + 8);
+                lblLocation = i == (count - 1) / 2 ? new Point(lblLocation.X + h_space, top) : new Point(lblLocation.X, lblLocation.Y + this.lbl[i].Height + v_space);
             }
             // Width is 8*2 + 140 + 280 + 120 + 20 = 576.
             this.Size = new Size(left * 2 + e_width + h_space + l_width + 20, this.lbl[Math.Max(count / 2 - 1, 0)].Location.Y + (int)(panButtons.Height * 2.5));

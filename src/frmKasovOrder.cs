@@ -242,8 +242,7 @@ namespace Sklad_h
             }
             if (pb.Name.Equals("pbPrint"))
             {
-                Printing.FormPrinting fP = new Printing.FormPrinting(this);
-                fP.Print();
+                new Printing.FormPrinting(this).Print();
                 return;
             }
             DialogResult = DialogResult.Cancel;

@@ -210,7 +210,7 @@ namespace Sklad_h
                 string path = Application.StartupPath + @"\modules\";
                 modules.ReadXml(path + "modules.xml");
                 k = 0;
-                mnuTables = new ToolStripMenuItem[modules.Rows.Count];
+                ToolStripMenuItem[] mnuModules = new ToolStripMenuItem[modules.Rows.Count];
                 foreach (DataRow row in modules.Rows)
                 {
                     // The icon column is one of three things: empty (no image); "Ресурс:" followed
@@ -218,22 +218,22 @@ namespace Sklad_h
                     // the modules folder whose pixel at (1,1) becomes the transparent colour.
                     if (row[2].ToString().Length == 0)
                     {
-                        mnuTables[k++] = new ToolStripMenuItem(row[0].ToString(), null, mnuModules_Click);
+                        mnuModules[k++] = new ToolStripMenuItem(row[0].ToString(), null, mnuModules_Click);
                     }
                     else if (row[2].ToString().StartsWith("Ресурс:"))
                     {
-                        mnuTables[k++] = new ToolStripMenuItem(row[0].ToString(), (Bitmap)Properties.Resources.ResourceManager.GetObject(row[2].ToString().Remove(0, 7)), mnuModules_Click);
+                        mnuModules[k++] = new ToolStripMenuItem(row[0].ToString(), (Bitmap)Properties.Resources.ResourceManager.GetObject(row[2].ToString().Remove(0, 7)), mnuModules_Click);
                     }
                     else
                     {
                         // The image is read natively, where MONO_IOMAP does not turn the backslashes.
                         Bitmap im = new Bitmap((path + row[2].ToString()).Replace('\\', Path.DirectorySeparatorChar));
                         im.MakeTransparent(im.GetPixel(1, 1));
-                        mnuTables[k++] = new ToolStripMenuItem(row[0].ToString(), im, mnuModules_Click);
+                        mnuModules[k++] = new ToolStripMenuItem(row[0].ToString(), im, mnuModules_Click);
                     }
                 }
-                Array.Sort<ToolStripMenuItem>(mnuTables, CompareMenus);
-                mnuToolsModules.DropDownItems.AddRange(mnuTables);
+                Array.Sort<ToolStripMenuItem>(mnuModules, CompareMenus);
+                mnuToolsModules.DropDownItems.AddRange(mnuModules);
             }
             catch (Exception) { MessageBox.Show("Файлът с описанието на модулите липсва или е повреден. Преинсталиране на програмата би решило този поблем.", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
@@ -262,18 +262,18 @@ namespace Sklad_h
 
         private void mnuTables_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem tblName = (ToolStripMenuItem)sender;
+            ToolStripMenuItem mnuItem = (ToolStripMenuItem)sender;
             // This also ends the loop with tbcTable_SelectedIndexChanged: setting SelectedIndex
             // below clicks this item again, and by then it is checked.
-            if (tblName.Checked) return;
+            if (mnuItem.Checked) return;
 
             foreach (ToolStripMenuItem mnu in mnuEditTables.DropDownItems)
             {
                 mnu.Checked = false;
             }
-            tblName.Checked = true;
+            mnuItem.Checked = true;
             // Setting DataMember raises dgData_DataMemberChanged, which rebuilds the grid columns.
-            string dataMember = dgData.DataMember = tblName.Text;
+            string dataMember = dgData.DataMember = mnuItem.Text;
             // Mono begins the first cell's edit while the columns are still added and keeps its
             // edit box, with no value, once the cell is rebuilt: that box goes and the edit begins anew.
             if (dgData.CurrentCell != null && dgData.EditingControl != null && !dgData.IsCurrentCellInEditMode)
@@ -295,13 +295,13 @@ namespace Sklad_h
 
         private void mnuModules_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem moduleName = (ToolStripMenuItem)sender;
-            DataRow row = modules.Rows.Find(moduleName.Text);
+            ToolStripMenuItem mnuItem = (ToolStripMenuItem)sender;
+            DataRow row = modules.Rows.Find(mnuItem.Text);
             try
             {
                 System.Diagnostics.Process.Start(Application.StartupPath + @"\modules\" + row[1].ToString());
             }
-            catch (Exception) { MessageBox.Show("Модулът " + moduleName.Text + " липсва или е повреден. Преинсталиране на програмата би решило този поблем.", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception) { MessageBox.Show("Модулът " + mnuItem.Text + " липсва или е повреден. Преинсталиране на програмата би решило този поблем.", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         private void SaveDataTable(DataTable table)
@@ -375,7 +375,7 @@ namespace Sklad_h
             }
         }
 
-        private void Form1_Resize(object sender, System.EventArgs e)
+        private void frmMain_Resize(object sender, System.EventArgs e)
         {
             dgData.Size = new Size(Width - 32, Height - mnuMain.Height - tbMain.Height - 52);
         }
@@ -508,8 +508,7 @@ namespace Sklad_h
 
         private void mnuFilePrint_Click(object sender, EventArgs e)
         {
-            Printing.FormPrinting fP = new Printing.FormPrinting(this);
-            fP.Print();
+            new Printing.FormPrinting(this).Print();
         }
 
         private void mnuFileExport_Click(object sender, EventArgs e)
@@ -529,8 +528,7 @@ namespace Sklad_h
         {
             if (!frmSearch.active)
             {
-                frmSearch fF = new frmSearch();
-                fF.Show(this);
+                new frmSearch().Show(this);
             }
         }
 
@@ -569,8 +567,8 @@ namespace Sklad_h
 
         private void mnuToolsKasovorder_Click(object sender, System.EventArgs e)
         {
-            using (frmKasovOrder fPr = new frmKasovOrder(data))
-                fPr.ShowDialog(this);
+            using (frmKasovOrder kasovOrder = new frmKasovOrder(data))
+                kasovOrder.ShowDialog(this);
         }
 
         private bool HasRows(DataTable t)
@@ -600,9 +598,9 @@ namespace Sklad_h
                                 "\n в таблици 'Стопански организации', 'Партньори', 'Персонал' и 'МОЛ'.", "Съобщение", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            ToolStripMenuItem frm = (ToolStripMenuItem)sender;
+            ToolStripMenuItem mnuItem = (ToolStripMenuItem)sender;
             int i;
-            string name = frm.Text;
+            string name = mnuItem.Text;
 
             // The position in the sorted Forms menu is cast to TableType. The TableType order must
             // therefore match the alphabetical order of the form names.
@@ -667,17 +665,17 @@ namespace Sklad_h
             DataRow stRow;
             string columnName;
 
-            int i = 0, L = frmOperation.pos.Count;
+            int i = 0, count = frmOperation.pos.Count;
             // An empty position list returns before the transaction counter, so it never triggers
             // autosave.
-            if (L == 0) return;
+            if (count == 0) return;
             Data3D tRow;
 
             float cena, dostCena, balance, dp, cenaBase;
 
             columnName = frmOperation.income ? "Приход" : "Разход";
 
-            for (i = 0; i < L; i++)
+            for (i = 0; i < count; i++)
             {
                 tRow = (Data3D)frmOperation.pos[i];
                 stRow = stoki.Rows[tRow.index];
@@ -1334,7 +1332,7 @@ namespace Sklad_h
             this.Name = "frmMain";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Скл@д 2006 Хоби";
-            this.Resize += new EventHandler(this.Form1_Resize);
+            this.Resize += new EventHandler(this.frmMain_Resize);
             this.FormClosing += new FormClosingEventHandler(this.frmMain_FormClosing);
             this.mnuMain.ResumeLayout(false);
             this.mnuMain.PerformLayout();
