@@ -846,22 +846,22 @@ namespace Sklad_h {
 		private void cb_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			ComboBox cmb = (ComboBox)sender;
-			DataTable groups = (DataTable)cmb.DataSource;
-			DataRow group = groups.Rows.Find(cmb.Text);
+			DataTable cmbTable = (DataTable)cmb.DataSource;
+			DataRow cmbRow = cmbTable.Rows.Find(cmb.Text);
 			int j;
 			int i = cmb.Name.Equals("cb1") ? 0 : 1;
 
 			// Fills the value labels from columns 1 to 7 of the selected row, so the bound table
 			// needs at least 8 columns.
-			for (j = 0; j < COUNT; j++)	res[j + i * COUNT].Text = ": " + group[j + 1].ToString();
+			for (j = 0; j < COUNT; j++)	res[j + i * COUNT].Text = ": " + cmbRow[j + 1].ToString();
 
 			if (cmb == cb1 && index == TableType.Prodajba)
 			{
-				bool Nadcenka = data.Tables["Стопански организации"].Rows.Find(cb1.Text)["ДДС"].Equals(true);
+				bool ddsPayer = data.Tables["Стопански организации"].Rows.Find(cb1.Text)["ДДС"].Equals(true);
 				// If the organisation's "ДДС" flag is true, the parent price is used as is.
-				// Otherwise 20% is taken out and the result is cut to cents, so 12.00 becomes
+				// Otherwise 20% is taken out and the result is rounded to cents, so 12.00 becomes
 				// 10.00.
-				table.Columns["Ед цена"].Expression = Nadcenka ? "Parent.[Цена]" : "Convert((Parent.[Цена]/1.2)*100,'System.Int64')/100.0";
+				table.Columns["Ед цена"].Expression = ddsPayer ? "Parent.[Цена]" : "Convert((Parent.[Цена]/1.2)*100,'System.Int64')/100.0";
 				table.AcceptChanges();
 				UpdateStatus();
 			}
@@ -889,7 +889,7 @@ namespace Sklad_h {
 				{
 					// Applies the discounts and markup of the partner's parent row, as defaults
 					// and to existing rows.
-					ApplyPartner(group.GetParentRow(groups.ParentRelations[0]), true);
+					ApplyPartner(cmbRow.GetParentRow(cmbTable.ParentRelations[0]), true);
 				}
 				table.AcceptChanges();
 				UpdateStatus();
@@ -1062,20 +1062,19 @@ namespace Sklad_h {
 		{
 			if (!dgData.mayValidate) return;
 
-			int Baks;
+			int i;
 			int RowCount = dgData.Rows.Count;
-			int ColumnCount = dgData.ColumnCount;
-			int Baks_column = table.Columns["Баркод"].Ordinal;
-			object baks = dgData.Rows[e.RowIndex].Cells[Baks_column].Value;
+			int barcodeColumn = table.Columns["Баркод"].Ordinal;
+			object barcode = dgData.Rows[e.RowIndex].Cells[barcodeColumn].Value;
 			
 			dgData.Rows[e.RowIndex].ErrorText = "";
-			if (baks == null) return;
+			if (barcode == null) return;
 
-			for (Baks = 0; Baks < RowCount; Baks++)
+			for (i = 0; i < RowCount; i++)
 			{
-				if (baks.Equals(dgData.Rows[Baks].Cells[Baks_column].Value) && Baks !=  e.RowIndex)
+				if (barcode.Equals(dgData.Rows[i].Cells[barcodeColumn].Value) && i !=  e.RowIndex)
 				{
-					dgData.Rows[Baks].Cells[KolIndex].Value = Convert.ToSingle(dgData.Rows[Baks].Cells[KolIndex].Value) + Convert.ToSingle(dgData.Rows[e.RowIndex].Cells[KolIndex].Value);
+					dgData.Rows[i].Cells[KolIndex].Value = Convert.ToSingle(dgData.Rows[i].Cells[KolIndex].Value) + Convert.ToSingle(dgData.Rows[e.RowIndex].Cells[KolIndex].Value);
 					RowToRemove = e.RowIndex;
 					return;
 				}
@@ -1088,11 +1087,11 @@ namespace Sklad_h {
 			// Removes the row marked during validation and renumbers column 0 from 1. ReadOnly is
 			// lifted only for the renumbering. Sales do not number their rows.
 			if (RowToRemove > -1 && RowToRemove != dgData.CurrentCell.RowIndex) {
-				int Row = 1;
+				int number = 1;
 				dgData.Rows.RemoveAt(RowToRemove);
 				if (index != TableType.Prodajba) {
 					table.Columns[0].ReadOnly = false;
-					foreach (DataGridViewRow r in dgData.Rows) r.Cells[0].Value = Row++;
+					foreach (DataGridViewRow r in dgData.Rows) r.Cells[0].Value = number++;
 					table.Columns[0].ReadOnly = true;
 				}
 				RowToRemove = -1;
@@ -1160,12 +1159,11 @@ namespace Sklad_h {
 			DataTable target;
 			DataTable parent_table = data.Tables["Стоки"];
 			DataTable customers = (DataTable)cb1.DataSource;
-			DataTable suppliers = (DataTable)cb2.DataSource;
 			// The quantity column is picked by Col[1 + sign]. A sign of 1 picks "Дост кол" and a
 			// sign of -1 picks "Прод кол". The middle entry is never read.
 			string[] Col = { "Прод кол", "", "Дост кол" };
 			bool Accept = false;
-			string Part2 = null, DocType = null;
+			string partner = null, DocType = null;
 			float BalanceDolj, Balance;
 
 			// Lines deleted since the last AcceptChanges (a combo change, Print, Open) stay in
@@ -1181,7 +1179,6 @@ namespace Sklad_h {
 			// the last 4 characters gives the document type. The constructor sets the form title
 			// the same way.
 			DocType = table.TableName.Remove(table.TableName.Length - 4);
-			Part2 = txtDocName.Text;
 			date = new DateTime(dtDate.Value.Year, dtDate.Value.Month, dtDate.Value.Day, dtTime.Value.Hour, dtTime.Value.Minute, 0);
 
 			if (index == TableType.Dostavka || index == TableType.Pokupka)
@@ -1271,7 +1268,7 @@ namespace Sklad_h {
 					i = target.Rows.Count;
 					foreach (DataRow row in table.Rows)
 					{
-						target.Rows.Add(new object[] { null, lblCaption.Text, row["Баркод"], cb2.Text, cb1.Text, Part2, Convert.ToSingle(row["Дост кол"].ToString()), Convert.ToSingle(row["Преп цена"].ToString()), date });
+						target.Rows.Add(new object[] { null, lblCaption.Text, row["Баркод"], cb2.Text, cb1.Text, txtDocName.Text, Convert.ToSingle(row["Дост кол"].ToString()), Convert.ToSingle(row["Преп цена"].ToString()), date });
 					}
 					break;
 
@@ -1280,13 +1277,13 @@ namespace Sklad_h {
 					i = target.Rows.Count;
 					foreach (DataRow row in table.Rows)
 					{
-						target.Rows.Add(new object[] { null, lblCaption.Text, row["Баркод"], cb2.Text, cb1.Text, Part2, Convert.ToSingle(row["Дост кол"].ToString()), Convert.ToSingle(row["Преп цена"].ToString()), date });
+						target.Rows.Add(new object[] { null, lblCaption.Text, row["Баркод"], cb2.Text, cb1.Text, txtDocName.Text, Convert.ToSingle(row["Дост кол"].ToString()), Convert.ToSingle(row["Преп цена"].ToString()), date });
 					}
 					target = data.Tables["Покупки"];
 					i = target.Rows.Count;
 					foreach (DataRow row in table.Rows)
 					{
-						target.Rows.Add(new object[] { null, lblCaption.Text, row["Баркод"], cb2.Text, cb1.Text, Part2, Convert.ToSingle(row["Дост кол"].ToString()), Convert.ToSingle(row["Преп цена"].ToString()), date });
+						target.Rows.Add(new object[] { null, lblCaption.Text, row["Баркод"], cb2.Text, cb1.Text, txtDocName.Text, Convert.ToSingle(row["Дост кол"].ToString()), Convert.ToSingle(row["Преп цена"].ToString()), date });
 					}
 					break;
 
@@ -1316,18 +1313,18 @@ namespace Sklad_h {
 				{
 					Accept = row["Крайна цена"].Equals(0f) ? false : true;
 					Prodava = Convert.ToSingle(row["Преп цена"].ToString());
-					Part2 = cb2.Text;
+					partner = cb2.Text;
 				}
 				else
 				{
 					Prodava = Convert.ToSingle(index == TableType.Prodajba ? row["Ед цена"].ToString() : row["Прод цена"].ToString());
-					Part2 = "";
+					partner = "";
 				}
 
 				if (index == TableType.Dostavka || index == TableType.Pokupka){
-					pos.Add(new Data3D(i, Kol, Prodava, Convert.ToSingle(row["Дост цена"].ToString()), Part2, Accept));}
+					pos.Add(new Data3D(i, Kol, Prodava, Convert.ToSingle(row["Дост цена"].ToString()), partner, Accept));}
 				else{
-					pos.Add(new Data3D(i, Kol, Prodava, Part2));}
+					pos.Add(new Data3D(i, Kol, Prodava, partner));}
 
 
 				data.Tables["Печалби/Загуби"].Rows.Add(new object[] { null, DocType, lblCaption.Text, parent_table.Rows[i]["Баркод"], 0f, date });
@@ -1336,10 +1333,10 @@ namespace Sklad_h {
 			// insert new row into table 'Разчети'
 			if (index != TableType.Prodajba)
 			{
-				Part2 = customers.TableName.Equals("Партньори") ? cb1.Text : cb2.Text;
+				partner = customers.TableName.Equals("Партньори") ? cb1.Text : cb2.Text;
 				// The settlement row opens with the document amount as both its total and its
 				// balance. The partner is whichever combo is bound to "Партньори".
-				data.Tables["Разчети"].Rows.Add(new object[] { null, Part2, DocType, lblCaption.Text, BalanceDolj, BalanceDolj, cbPay.Text, date });
+				data.Tables["Разчети"].Rows.Add(new object[] { null, partner, DocType, lblCaption.Text, BalanceDolj, BalanceDolj, cbPay.Text, date });
 			}
 
 			// update table Cash
@@ -1381,7 +1378,7 @@ namespace Sklad_h {
 			// Errors are shown on the row instead of being thrown.
 			e.ThrowException = false;
 			string str = e.Exception.Message;
-			int pos = str.IndexOf("'");
+			int quote = str.IndexOf("'");
 
 			// Set the cell's error text.
 			if (e.Exception is System.FormatException)
@@ -1408,7 +1405,7 @@ namespace Sklad_h {
 				dgData.Rows[e.RowIndex].ErrorText = "     Моля, въведете валидна стойност за колона '{0}' !    ".Replace("{0}", table.ParentRelations[0].ChildColumns[0].ColumnName);
 			}
 			else if (e.Exception is System.Data.NoNullAllowedException)
-				dgData.Rows[e.RowIndex].ErrorText = "     Колона {0} не може да съдържа празна стойност !    ".Replace("{0}", str.Substring(pos, str.LastIndexOf("'") - pos + 1));
+				dgData.Rows[e.RowIndex].ErrorText = "     Колона {0} не може да съдържа празна стойност !    ".Replace("{0}", str.Substring(quote, str.LastIndexOf("'") - quote + 1));
 			else
 				dgData.Rows[e.RowIndex].ErrorText = str;
 
@@ -1465,7 +1462,7 @@ namespace Sklad_h {
 		}
 
 		private void helpToolStripButton_Click(object sender, EventArgs e) {
-			string helpname = frmMain.settings.appPath + "Sklad2006.chm";
+			string helpname = frmMain.settings.appPath + frmMain.helpFile;
 			// Mono's ShowHelp with a navigator starts no viewer: only ShowHelp(Control, string) does.
 			if (File.Exists(helpname) && Type.GetType("Mono.Runtime") != null)
 				Help.ShowHelp(this, helpname);
@@ -1505,7 +1502,7 @@ namespace Sklad_h {
 
 		private void openToolStripButton_Click(object sender, EventArgs e) {
 			if (dlgOpen.ShowDialog() == DialogResult.OK) {
-				string TableExtension;
+				string elementName;
 
 				string Extension = Path.GetExtension(dlgOpen.FileName).Remove(0, 1);
 				try {
@@ -1519,13 +1516,13 @@ namespace Sklad_h {
 						MessageBox.Show("Невалиден файл.", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error); return;
 					}
 					while (!reader.LocalName.EndsWith("TID"));
-					TableExtension = reader.LocalName;
+					elementName = reader.LocalName;
 					}
 				} catch (Exception) {
 					MessageBox.Show("Неуспешно отваряне на файла.", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error); return;
 				}
 
-				if (TableExtension.StartsWith("Доставка")) {
+				if (elementName.StartsWith("Доставка")) {
 					if (index == TableType.Dostavka) {
 						OpenFile(dlgOpen.FileName, table, true);
 						return;
@@ -1539,7 +1536,7 @@ namespace Sklad_h {
 						UpdateStatus();
 					}
 					data.Tables["Доставка TID"].Clear();
-				} else if (TableExtension.StartsWith("Покупка")) {
+				} else if (elementName.StartsWith("Покупка")) {
 					if (index == TableType.Pokupka) {
 						OpenFile(dlgOpen.FileName, table, true);
 						return;
@@ -1551,7 +1548,7 @@ namespace Sklad_h {
 						UpdateStatus();
 					}
 					data.Tables["Покупка TID"].Clear();
-				} else if (TableExtension.StartsWith("Реализация")) {
+				} else if (elementName.StartsWith("Реализация")) {
 					if (index == TableType.Realizaciq) {
 						OpenFile(dlgOpen.FileName, table, true);
 						return;
@@ -1582,7 +1579,7 @@ namespace Sklad_h {
 						UpdateStatus();
 					}
 					data.Tables["Реализация TID"].Clear();
-				} else if (TableExtension.StartsWith("Фактура")) {
+				} else if (elementName.StartsWith("Фактура")) {
 					if (index == TableType.Faktura) {
 						OpenFile(dlgOpen.FileName, table, true);
 						return;
