@@ -395,10 +395,10 @@ namespace Sklad_h
                 // Only the column name is fixed; the operator and value cells stay editable.
                 ColumnColumn.ReadOnly = true;
                 DataColumn OperationColumn = new DataColumn("Оператор", typeof(System.String));
-                DataColumn StatusColumn = new DataColumn("Стойност", typeof(System.String));
+                DataColumn ValueColumn = new DataColumn("Стойност", typeof(System.String));
                 FilterDataTable.Columns.Add(ColumnColumn);
                 FilterDataTable.Columns.Add(OperationColumn);
-                FilterDataTable.Columns.Add(StatusColumn);
+                FilterDataTable.Columns.Add(ValueColumn);
 
                 // One row per source column, in the same order. dgData_DataSourceChanged depends
                 // on this to reach the row for a column by its index.
@@ -406,7 +406,7 @@ namespace Sklad_h
                 {
                     DataRow FilterDataRow;
                     FilterDataRow = FilterDataTable.NewRow();
-                    FilterDataRow["Колона"] = cl.ColumnName.ToString();
+                    FilterDataRow["Колона"] = cl.ColumnName;
                     FilterDataTable.Rows.Add(FilterDataRow);
                 }
             }
@@ -418,8 +418,8 @@ namespace Sklad_h
         }
         private void dgData_DataSourceChanged(object sender, EventArgs e)
         {
-            // Removes the columns the grid generates when bound and puts back the designer
-            // columns. They are matched to the table in order: Колона, Оператор, Стойност.
+            // Clears the grid's columns and puts back the designer columns. They are matched to
+            // the table in order: Колона, Оператор, Стойност.
             // Under Mono the current cell outlives the rows that Columns.Clear drops, and leaving it
             // then throws ArgumentOutOfRangeException; so it is left first.
             dgData.CurrentCell = null;
@@ -467,7 +467,7 @@ namespace Sklad_h
             if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
             // Only cells typed as DateTime in DataSourceChanged open the calendar.
-            if ((Type)dgData.Rows[e.RowIndex].Cells[e.ColumnIndex].ValueType == Type.GetType("System.DateTime"))
+            if (dgData.Rows[e.RowIndex].Cells[e.ColumnIndex].ValueType == Type.GetType("System.DateTime"))
             {
                 using (frmCalendar cal = new frmCalendar())
                 if (cal.ShowDialog() == System.Windows.Forms.DialogResult.OK)

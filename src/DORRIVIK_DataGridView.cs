@@ -247,8 +247,8 @@ namespace Sklad_h
             List<DataGridViewColumn> order = Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).ToList();
             order.Remove(col);
             order.Insert(Columns[target].DisplayIndex, col);
-            PropertyInfo index = typeof(DataGridViewColumn).GetProperty("DisplayIndexInternal", BindingFlags.Instance | BindingFlags.NonPublic);
-            for (int i = 0; i < order.Count; i++) index.SetValue(order[i], i, null);
+            PropertyInfo displayIndex = typeof(DataGridViewColumn).GetProperty("DisplayIndexInternal", BindingFlags.Instance | BindingFlags.NonPublic);
+            for (int i = 0; i < order.Count; i++) displayIndex.SetValue(order[i], i, null);
             typeof(DataGridViewColumnCollection).GetMethod("RegenerateSortedList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Columns, null);
             Invalidate();
         }

@@ -20,12 +20,12 @@ namespace Sklad_h
 
             int i = 0;
             chart.YAxisName = CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;
-            Charting.Series[] tab = new Charting.Series[months.Count];
-            // The index tab[i] is taken before i++ runs, so series i gets colour i and sits at
+            Charting.Series[] series = new Charting.Series[months.Count];
+            // The index series[i] is taken before i++ runs, so series i gets colour i and sits at
             // slot i.
             foreach (var date in months)
-                tab[i] = CalcSeries(date, i++);
-            chart.SetSeries(tab);
+                series[i] = CalcSeries(date, i++);
+            chart.SetSeries(series);
         }
 
         /// <summary>

@@ -26,10 +26,10 @@ namespace Sklad_h
 
             // Only the first five names are tested, so "Фактури" and any unmatched table name both
             // leave index at 5 and use the last settings slot.
-            string[] columnNames = { "Стоки", "Доставки", "Покупки", "Продажби", "Реализации", "Фактури" };
+            string[] tableNames = { "Стоки", "Доставки", "Покупки", "Продажби", "Реализации", "Фактури" };
             int index = 0;
             for (; index < 5; index++)
-                if (columnNames[index].Equals(table.TableName))
+                if (tableNames[index].Equals(table.TableName))
                     break;
             // This BitArray is the same object held in the settings, so visibility changes made
             // through it also land there.
@@ -152,7 +152,7 @@ namespace Sklad_h
             {
                 string filter = String.Empty;
                 string append;
-                bool find = false;
+                bool dateEquals = false;
 
                 // Rows with an empty operator or value are skipped; an unknown column name makes
                 // the lookup return null and ends in the catch below.
@@ -171,7 +171,7 @@ namespace Sklad_h
                                 else
                                     filter += " AND " + append;
                                 filter += " AND [" + r["Колона"].ToString() + "] < '" + Convert.ToDateTime(r["Стойност"]).AddDays(1).ToString() + "'";
-                                find = true;
+                                dateEquals = true;
                             }
                             else if (r["Оператор"].Equals(">="))
                             {
@@ -225,7 +225,7 @@ namespace Sklad_h
                         }
 
                 // The report cut-off date is applied only when no "=" date condition was given.
-                if (this.table.Columns.Contains("Дата") && !find)
+                if (this.table.Columns.Contains("Дата") && !dateEquals)
                 {
                     append = "[Дата] < '" + frmReportSet.date.AddDays(1).ToString() + "' ";
                     if (filter == String.Empty)

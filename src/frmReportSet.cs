@@ -205,17 +205,17 @@ namespace Sklad_h
 
                 FilterDataTable = new DataTable("FilterData");
 
-                DataColumn column1 = new DataColumn("Колона", Type.GetType("System.String"));
-                DataColumn column2 = new DataColumn("Оператор", Type.GetType("System.String"));
-                DataColumn column3 = new DataColumn("Стойност", Type.GetType("System.String"));
-                column1.ReadOnly = true;
-                FilterDataTable.Columns.Add(column1);
-                FilterDataTable.Columns.Add(column2);
-                FilterDataTable.Columns.Add(column3);
+                DataColumn nameColumn = new DataColumn("Колона", Type.GetType("System.String"));
+                DataColumn operatorColumn = new DataColumn("Оператор", Type.GetType("System.String"));
+                DataColumn valueColumn = new DataColumn("Стойност", Type.GetType("System.String"));
+                nameColumn.ReadOnly = true;
+                FilterDataTable.Columns.Add(nameColumn);
+                FilterDataTable.Columns.Add(operatorColumn);
+                FilterDataTable.Columns.Add(valueColumn);
                 foreach (DataColumn column in Columns)
                 {
                     DataRow row = FilterDataTable.NewRow();
-                    row["Колона"] = column.ColumnName.ToString();
+                    row["Колона"] = column.ColumnName;
                     FilterDataTable.Rows.Add(row);
                 }
             }

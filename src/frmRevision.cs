@@ -36,15 +36,15 @@ namespace Sklad_h
                     string column = "[" + r["Колона"].ToString() + "] ", operation = r["Оператор"].ToString(), value = r["Стойност"].ToString();
                     if (operation == String.Empty || value == String.Empty)
                         continue;
-                    bool date = stoki.Columns[r["Колона"].ToString()].DataType == typeof(DateTime);
-                    if (date && operation == "=")
+                    bool isDate = stoki.Columns[r["Колона"].ToString()].DataType == typeof(DateTime);
+                    if (isDate && operation == "=")
                         // The whole day [d, d+1).
                         append = column + ">= '" + value + "' AND " + column + "< '" + Convert.ToDateTime(value).AddDays(1).ToString() + "'";
-                    else if (date && operation == ">=")
+                    else if (isDate && operation == ">=")
                         append = column + ">= '" + value + "'";
-                    else if (date && operation == "<=")
+                    else if (isDate && operation == "<=")
                         append = column + "< '" + Convert.ToDateTime(value).AddDays(1).ToString() + "'";
-                    else if (date && operation == "<>")
+                    else if (isDate && operation == "<>")
                         append = "(" + column + "< '" + value + "' OR " + column + ">= '" + Convert.ToDateTime(value).AddDays(1).ToString() + "')";
                     else
                         append = column + operation + " '" + value.Replace("'", "''") + "'";
