@@ -1299,7 +1299,7 @@ namespace Sklad_h {
 					break;
 			}
 			// Only deliveries and purchases leave sign at 1, so income is true just for them.
-			income = sign == 1 ? true : false;
+			income = sign == 1;
 
 			// Marks where this document's rows begin in "Печалби/Загуби", before one row per line
 			// is appended with a 0 amount.
@@ -1311,7 +1311,7 @@ namespace Sklad_h {
 				float Prodava;
 				if (index == TableType.Dostavka || index == TableType.Pokupka)
 				{
-					Accept = row["Крайна цена"].Equals(0f) ? false : true;
+					Accept = !row["Крайна цена"].Equals(0f);
 					Prodava = Convert.ToSingle(row["Преп цена"].ToString());
 					partner = cb2.Text;
 				}
