@@ -135,6 +135,9 @@ namespace Sklad_h
                         // is dropped, as an untouched one.
                         catch (Exception) when (rowIndex < 0) { }
                     }
+                    // Mono's base call commits the row left only once the current cell is in the
+                    // other row, which then took the error: the row is committed while current.
+                    else if (added == null && cm != null) cm.EndCurrentEdit();
                     // An untouched item is dropped once its row is left (OnRowLeave).
                     drop = added != null;
                 }
@@ -281,6 +284,15 @@ namespace Sklad_h
         private void EditingDoubleClick(object sender, EventArgs e)
         {
             if (CurrentCell != null) OnCellDoubleClick(new DataGridViewCellEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex));
+        }
+
+        // Mono's grid stays bound to its list once disposed and fails on the list's next change, so
+        // the list (a document's table, also bound by its next window) tells no one after it.
+        protected override void Dispose(bool disposing)
+        {
+            CurrencyManager cm = disposing ? Manager : null;
+            if (cm != null) cm.ListChanged -= (ListChangedEventHandler)Delegate.CreateDelegate(typeof(ListChangedEventHandler), this, typeof(DataGridView).GetMethod("OnListChanged", BindingFlags.Instance | BindingFlags.NonPublic));
+            base.Dispose(disposing);
         }
 
         protected override void OnLeave(EventArgs e)

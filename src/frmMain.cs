@@ -272,6 +272,9 @@ namespace Sklad_h
                 mnu.Checked = false;
             }
             mnuItem.Checked = true;
+            // Mono's DataMember setter ends an open edit only once the grid is bound to the new table,
+            // which then takes the typed text: the edit ends in its own table first, or is cancelled.
+            if (Type.GetType("Mono.Runtime") != null && !dgData.EndEdit()) dgData.CancelEdit();
             // Setting DataMember raises dgData_DataMemberChanged, which rebuilds the grid columns.
             string dataMember = dgData.DataMember = mnuItem.Text;
             // Mono begins the first cell's edit while the columns are still added and keeps its

@@ -96,6 +96,13 @@ namespace Sklad_h.Tests
                 Type(g, "", Keys.Enter);
                 Assert.Contains("Колона 'Партньор ID' не може да съдържа празна стойност", g.Rows[0].ErrorText);
                 Assert.Equal("P1", App.Data(main).Tables["Партньори"].Rows[0][0]);
+                // A table of one stored row: a wrong key keeps its error, and the current cell, in that row.
+                App.Data(main).Tables["МОЛ"].Rows.Add(null, "М1", "Мария", "", "Иванова", "", "P1");
+                g = Show(main, "МОЛ");
+                g.CurrentCell = g["Партньор ID", 0];
+                Type(g, "P9", Keys.Enter);
+                Assert.Contains("релационни връзки", g.Rows[0].ErrorText);
+                Assert.Equal(0, g.CurrentCell.RowIndex);
             }
             finally { App.Close(main); }
         }
@@ -141,6 +148,36 @@ namespace Sklad_h.Tests
                 g = Show(main, "Партньори");
                 Assert.Equal(1, g.Rows.Count);
                 Assert.Equal(0, App.Data(main).Tables["Партньори"].Rows.Count);
+            }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
+        public void OpenEdit_TheTableSwitchLeavesTheTypedTextInItsOwnTable()
+        {
+            frmMain main = App.Start();
+            try
+            {
+                data d = App.Data(main);
+                d.Tables["Партньорски групи"].Rows.Add("Г1");
+                d.Tables["Партньори"].Rows.Add(new object[] { "П1", "456", 456L, "Партньор", "Пловдив", "ул. 2", "032", "", "", 4000, "", "Г1" });
+                d.Tables["Стоки"].Rows.Add(new object[] { null, 3800L, "Мляко", "Храни", "1", "", 10f, 0f, 0f, null, new DateTime(2026, 1, 5), 2f, 4f, 0f });
+                string partner = string.Join("|", d.Tables["Партньори"].Rows[0].ItemArray);
+                // A refused value with Enter, then the toolbar combo: the value goes with the switch.
+                DataGridView g = Show(main, "Стоки");
+                g.CurrentCell = g["Нач салдо", 0];
+                Type(g, "abc", Keys.Enter);
+                Assert.True(g.IsCurrentCellInEditMode);
+                g = Show(main, "Партньори");
+                Assert.Equal(partner, string.Join("|", d.Tables["Партньори"].Rows[0].ItemArray));
+                // A valid value with no Enter, then the Tables menu: it stays in its own table.
+                g = Show(main, "Стоки");
+                g.CurrentCell = g["Нач салдо", 0];
+                g.EditingControl.Text = "7";
+                foreach (ToolStripItem item in ((ToolStripMenuItem)App.Get(main, "mnuEditTables")).DropDownItems)
+                    if (item.Text == "Партньори") App.Click(main, "mnuTables_Click", item);
+                Assert.Equal(7f, d.Tables["Стоки"].Rows[0]["Нач салдо"]);
+                Assert.Equal(partner, string.Join("|", d.Tables["Партньори"].Rows[0].ItemArray));
             }
             finally { App.Close(main); }
         }
@@ -223,6 +260,29 @@ namespace Sklad_h.Tests
                 g.BeginEdit(true);
                 Assert.Equal("2", g.EditingControl.Text);
                 Assert.All(g.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("", r.ErrorText));
+                App.Click(op, "Button_Click", App.Get(op, "pbCancel"));
+            }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
+        public void Document_SecondWindowOfAType_AnEmptyLineLeftGoes()
+        {
+            frmMain main = App.Start();
+            try
+            {
+                frmOperation op = Document(main, "Доставка");
+                App.Click(op, "Button_Click", App.Get(op, "pbCancel"));
+                Application.DoEvents();
+                op = App.Open(main, "Доставка");
+                DataGridView g = op.Controls.Find("dgData", true).OfType<DataGridView>().Single();
+                g.CurrentCell = g["Баркод", g.NewRowIndex];
+                g.BeginEdit(true);
+                Type(g, "3800", Keys.Enter);
+                g.CurrentCell = g["Баркод", g.NewRowIndex];
+                g.CurrentCell = g["Баркод", 0];
+                Assert.Equal(2, g.Rows.Count);
+                Assert.Equal("", g.Rows[0].ErrorText);
                 App.Click(op, "Button_Click", App.Get(op, "pbCancel"));
             }
             finally { App.Close(main); }
