@@ -271,6 +271,7 @@ namespace Sklad_h.Tests
             frmMain main = App.Start();
             try
             {
+                // A window of the same type is opened and closed first: its grid must no longer hear the table.
                 frmOperation op = Document(main, "Доставка");
                 App.Click(op, "Button_Click", App.Get(op, "pbCancel"));
                 Application.DoEvents();
